@@ -1,0 +1,135 @@
+// Stand-in for the ORM runtime's context. Whatever backend the configuration names, it reads the
+// database with SQLite; it adds, deletes and saves nothing.
+namespace Telerik.OpenAccess
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Configuration;
+    using System.Globalization;
+    using System.Linq;
+    using System.Reflection;
+    using Microsoft.Data.Sqlite;
+    using Telerik.OpenAccess.Metadata;
+    using Telerik.OpenAccess.SPI;
+    using Telerik.OpenAccess.SPI.dataobjects;
+
+    /// <summary>
+    /// Names the database backend; the stand-in runs every backend on SQLite.
+    /// </summary>
+    public class BackendConfiguration
+    {
+        public string Backend { get; set; }
+    }
+
+    /// <summary>
+    /// Reads each mapped table once, on the first query that needs it, and keeps one object per row.
+    /// </summary>
+    public class OpenAccessContext : IPersistenceManager, IDisposable
+    {
+        private readonly SqliteConnection connection;
+        private readonly MetadataSource metadataSource;
+        private readonly ContextStateManager stateManager;
+        private readonly Dictionary<Type, Table> tables = new Dictionary<Type, Table>();
+
+        /// <summary>
+        /// The connection is the name of an entry in the application's connectionStrings, else a
+        /// connection string itself.
+        /// </summary>
+        public OpenAccessContext(string connection, BackendConfiguration backendConfiguration, MetadataSource metadataSource)
+        {
+            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings[connection];
+            this.connection = new SqliteConnection(settings != null ? settings.ConnectionString : connection);
+            this.metadataSource = metadataSource;
+            this.stateManager = new ContextStateManager(this);
+        }
+
+        /// <summary>
+        /// Every row of T's table; the table is read when the query is first enumerated.
+        /// </summary>
+        public IQueryable<T> GetAll<T>()
+        {
+            ClassMapping mapping = this.metadataSource.Find(typeof(T));
+            return this.Objects<T>(mapping).AsQueryable();
+        }
+
+        public void Dispose()
+        {
+            this.connection.Dispose();
+        }
+
+        private IEnumerable<T> Objects<T>(ClassMapping mapping)
+        {
+            foreach (object entity in this.Load(mapping).Objects)
+                yield return (T)entity;
+        }
+
+        /// <summary>
+        /// The value of a persistence-capable object's slot, from the row it was read from.
+        /// </summary>
+        internal object SlotValue(ClassMapping mapping, Dictionary<string, object> row, string property, Type fieldType)
+        {
+            return ConvertTo(row[property], fieldType);
+        }
+
+        private Table Load(ClassMapping mapping)
+        {
+            Table table;
+            if (this.tables.TryGetValue(mapping.Type, out table))
+                return table;
+            table = new Table();
+            if (this.connection.State != System.Data.ConnectionState.Open)
+                this.connection.Open();
+            using (SqliteCommand command = this.connection.CreateCommand())
+            {
+                command.CommandText = "SELECT * FROM \"" + mapping.Table + "\"";
+                using (SqliteDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            row[reader.GetName(i)] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                        object key = ConvertTo(row[mapping.Key.Name], mapping.Key.PropertyType);
+                        object entity = typeof(PersistenceCapable).IsAssignableFrom(mapping.Type)
+                            ? this.stateManager.Attach(mapping, key, row)
+                            : this.Materialize(mapping, row);
+                        table.Objects.Add(entity);
+                    }
+                }
+            }
+            this.tables.Add(mapping.Type, table);
+            return table;
+        }
+
+        /// <summary>
+        /// A plain object: made with its constructor, its scalar properties set from the columns.
+        /// </summary>
+        private object Materialize(ClassMapping mapping, Dictionary<string, object> row)
+        {
+            object entity = Activator.CreateInstance(mapping.Type);
+            foreach (KeyValuePair<string, object> column in row)
+            {
+                PropertyInfo property = mapping.Type.GetProperty(column.Key);
+                if (property != null && property.CanWrite)
+                    property.SetValue(entity, ConvertTo(column.Value, property.PropertyType));
+            }
+            return entity;
+        }
+
+        /// <summary>
+        /// Converts a column value to int, decimal, byte, bool, DateTime, their nullables or string;
+        /// NULL gives null.
+        /// </summary>
+        internal static object ConvertTo(object value, Type type)
+        {
+            if (value == null)
+                return null;
+            return Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+        }
+
+        private class Table
+        {
+            internal readonly List<object> Objects = new List<object>();
+        }
+    }
+}
