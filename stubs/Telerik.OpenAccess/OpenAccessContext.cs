@@ -3,6 +3,7 @@
 namespace Telerik.OpenAccess
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Configuration;
     using System.Globalization;
@@ -64,11 +65,42 @@ namespace Telerik.OpenAccess
         }
 
         /// <summary>
-        /// The value of a persistence-capable object's slot, from the row it was read from.
+        /// The value of a persistence-capable object's slot, from the row it was read from: the
+        /// referenced object, the list of referring objects or the column's value.
         /// </summary>
         internal object SlotValue(ClassMapping mapping, Dictionary<string, object> row, string property, Type fieldType)
         {
-            return ConvertTo(row[property], fieldType);
+            ReferenceMapping reference = mapping.References.Find(r => r.Property.Name == property);
+            if (reference != null)
+                return this.Find(reference.Target, row[reference.Via]);
+            reference = mapping.Inverses.Find(r => r.Inverse.Name == property);
+            if (reference == null)
+                return ConvertTo(row[property], fieldType);
+            IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(fieldType.GetGenericArguments()));
+            foreach (object referrer in this.Referrers(reference, row[mapping.Key.Name]))
+                list.Add(referrer);
+            return list;
+        }
+
+        /// <summary>
+        /// The object whose key the foreign key holds; null for NULL or a key with no row.
+        /// </summary>
+        private object Find(ClassMapping mapping, object foreignKey)
+        {
+            object entity = null;
+            if (foreignKey != null)
+                this.Load(mapping).ByKey.TryGetValue(ConvertTo(foreignKey, mapping.Key.PropertyType), out entity);
+            return entity;
+        }
+
+        /// <summary>
+        /// The objects of the reference's source class whose foreign key holds the key.
+        /// </summary>
+        private IEnumerable<object> Referrers(ReferenceMapping reference, object key)
+        {
+            Table table = this.Load(reference.Source);
+            object targetKey = ConvertTo(key, reference.Target.Key.PropertyType);
+            return table.Objects.Where(o => Equals(ConvertTo(table.Rows[o][reference.Via], reference.Target.Key.PropertyType), targetKey));
         }
 
         private Table Load(ClassMapping mapping)
@@ -94,11 +126,32 @@ namespace Telerik.OpenAccess
                             ? this.stateManager.Attach(mapping, key, row)
                             : this.Materialize(mapping, row);
                         table.Objects.Add(entity);
+                        table.ByKey[key] = entity;
+                        table.Rows[entity] = row;
                     }
                 }
             }
             this.tables.Add(mapping.Type, table);
+            // A plain object gets its references and collections once the rows are read; the
+            // tables it needs are read in turn.
+            if (!typeof(PersistenceCapable).IsAssignableFrom(mapping.Type))
+            {
+                foreach (object entity in table.Objects)
+                    this.Wire(mapping, entity, table.Rows[entity]);
+            }
             return table;
+        }
+
+        private void Wire(ClassMapping mapping, object entity, Dictionary<string, object> row)
+        {
+            foreach (ReferenceMapping reference in mapping.References)
+                reference.Property.SetValue(entity, this.Find(reference.Target, row[reference.Via]));
+            foreach (ReferenceMapping reference in mapping.Inverses)
+            {
+                IList list = (IList)reference.Inverse.GetValue(entity);
+                foreach (object referrer in this.Referrers(reference, row[mapping.Key.Name]))
+                    list.Add(referrer);
+            }
         }
 
         /// <summary>
@@ -130,6 +183,8 @@ namespace Telerik.OpenAccess
         private class Table
         {
             internal readonly List<object> Objects = new List<object>();
+            internal readonly Dictionary<object, object> ByKey = new Dictionary<object, object>();
+            internal readonly Dictionary<object, Dictionary<string, object>> Rows = new Dictionary<object, Dictionary<string, object>>(ReferenceEqualityComparer.Instance);
         }
     }
 }
