@@ -9,6 +9,7 @@ using Xunit;
 
 namespace ProjAdminModel.Tests
 {
+    [Collection("Configured database")]
     public class QueryTests
     {
         public static IEnumerable<object[]> Sets()
