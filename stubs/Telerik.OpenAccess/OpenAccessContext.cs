@@ -109,6 +109,7 @@ namespace Telerik.OpenAccess
             if (this.tables.TryGetValue(mapping.Type, out table))
                 return table;
             table = new Table();
+            bool persistent = typeof(PersistenceCapable).IsAssignableFrom(mapping.Type);
             if (this.connection.State != System.Data.ConnectionState.Open)
                 this.connection.Open();
             using (SqliteCommand command = this.connection.CreateCommand())
@@ -122,7 +123,7 @@ namespace Telerik.OpenAccess
                         for (int i = 0; i < reader.FieldCount; i++)
                             row[reader.GetName(i)] = reader.IsDBNull(i) ? null : reader.GetValue(i);
                         object key = ConvertTo(row[mapping.Key.Name], mapping.Key.PropertyType);
-                        object entity = typeof(PersistenceCapable).IsAssignableFrom(mapping.Type)
+                        object entity = persistent
                             ? this.stateManager.Attach(mapping, key, row)
                             : this.Materialize(mapping, row);
                         table.Objects.Add(entity);
@@ -134,7 +135,7 @@ namespace Telerik.OpenAccess
             this.tables.Add(mapping.Type, table);
             // A plain object gets its references and collections once the rows are read; the
             // tables it needs are read in turn.
-            if (!typeof(PersistenceCapable).IsAssignableFrom(mapping.Type))
+            if (!persistent)
             {
                 foreach (object entity in table.Objects)
                     this.Wire(mapping, entity, table.Rows[entity]);
