@@ -39,15 +39,15 @@ namespace Telerik.OpenAccess.Metadata
     {
         private XmlMetadataSource(Assembly assembly, XDocument document)
         {
-            List<XElement> classElements = document.Root.Elements("class").ToList();
-            foreach (XElement element in classElements)
+            Dictionary<XElement, ClassMapping> classElements = new Dictionary<XElement, ClassMapping>();
+            foreach (XElement element in document.Root.Elements("class"))
             {
                 Type type = assembly.GetType((string)element.Attribute("name"), true);
-                this.Add(new ClassMapping(type, (string)element.Attribute("table"), type.GetProperty((string)element.Attribute("key"))));
+                classElements.Add(element, new ClassMapping(type, (string)element.Attribute("table"), type.GetProperty((string)element.Attribute("key"))));
+                this.Add(classElements[element]);
             }
-            foreach (XElement element in classElements)
+            foreach ((XElement element, ClassMapping source) in classElements)
             {
-                ClassMapping source = this.Find(assembly.GetType((string)element.Attribute("name"), true));
                 foreach (XElement reference in element.Elements("reference"))
                 {
                     PropertyInfo property = source.Type.GetProperty((string)reference.Attribute("property"));
