@@ -94,13 +94,19 @@ namespace Telerik.OpenAccess
         }
 
         /// <summary>
-        /// The objects of the reference's source class whose foreign key holds the key.
+        /// The objects of the reference's source class whose foreign key holds the key; the source
+        /// table is grouped by that foreign key once per reference.
         /// </summary>
         private IEnumerable<object> Referrers(ReferenceMapping reference, object key)
         {
             Table table = this.Load(reference.Source);
-            object targetKey = ConvertTo(key, reference.Target.Key.PropertyType);
-            return table.Objects.Where(o => Equals(ConvertTo(table.Rows[o][reference.Via], reference.Target.Key.PropertyType), targetKey));
+            ILookup<object, object> referrers;
+            if (!table.Referrers.TryGetValue(reference, out referrers))
+            {
+                referrers = table.Objects.ToLookup(o => ConvertTo(table.Rows[o][reference.Via], reference.Target.Key.PropertyType));
+                table.Referrers.Add(reference, referrers);
+            }
+            return referrers[ConvertTo(key, reference.Target.Key.PropertyType)];
         }
 
         private Table Load(ClassMapping mapping)
@@ -186,6 +192,7 @@ namespace Telerik.OpenAccess
             internal readonly List<object> Objects = new List<object>();
             internal readonly Dictionary<object, object> ByKey = new Dictionary<object, object>();
             internal readonly Dictionary<object, Dictionary<string, object>> Rows = new Dictionary<object, Dictionary<string, object>>(ReferenceEqualityComparer.Instance);
+            internal readonly Dictionary<ReferenceMapping, ILookup<object, object>> Referrers = new Dictionary<ReferenceMapping, ILookup<object, object>>();
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using Xunit;
 
@@ -87,6 +88,25 @@ namespace ProjAdminModel.Tests
                     Assert.Null(vorprojekt.Kontakt);
                     Assert.Null(vorprojekt.Vorstudie);
                     Assert.Empty(vorprojekt.Teilprodukts);
+                }
+            }
+        }
+
+        [Fact]
+        public void CollectionsFillInSecondsOnADatabaseOfThousandsOfRows()
+        {
+            using (TestDatabase database = new TestDatabase())
+            {
+                database.Execute("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 2000) "
+                    + "INSERT INTO Kontakt (KontaktID) SELECT i FROM n; "
+                    + "WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 20000) "
+                    + "INSERT INTO Beleg (BelegID, KostenvoranschlagID, AbrechnungID, NrBE, NrErfasstBE, Lieferant_AdresseID, DatumBE, BetragBE, SachbearbeiterQualaRo_KontaktID) "
+                    + "SELECT i, 1, 1, i, i, 1, '2024-01-01', 10, i % 2000 + 1 FROM n");
+                using (EntitiesModel context = new EntitiesModel(database.ConnectionString))
+                {
+                    Stopwatch watch = Stopwatch.StartNew();
+                    Assert.All(context.Kontakts, k => Assert.Equal(10, k.Belegs.Count));
+                    Assert.InRange(watch.Elapsed.TotalSeconds, 0, 3);
                 }
             }
         }

@@ -86,7 +86,7 @@ namespace ProjAdminModel.Tests
             File.Delete(this.path);
         }
 
-        private void Execute(string sql)
+        public void Execute(string sql)
         {
             using (SqliteConnection connection = new SqliteConnection(this.ConnectionString))
             using (SqliteCommand command = connection.CreateCommand())
