@@ -222,11 +222,10 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_antragBemerkungBPA(BauprogrammAbweichung instance)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
             // A flags value of zero or below skips the state manager entirely and returns the raw
             // field, so reads stay cheap once the state manager has set flags to mark the fields
             // as readable.
-            if ((flags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
                 if ((stateManager != null))
@@ -249,10 +248,9 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_antragBemerkungBPA(BauprogrammAbweichung instance, string value)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
             // With zero flags the write goes straight to the field and no change is recorded; only
             // non-zero flags route the write through the state manager so it can track the change.
-            if ((flags == 0))
+            if ((instance.OpenAccessEnhancedFlags == 0))
             {
                 instance._antragBemerkungBPA = value;
                 return;
@@ -271,8 +269,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGet_antragBetragBPA(BauprogrammAbweichung instance)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
                 if ((stateManager != null))
@@ -290,8 +287,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_antragBetragBPA(BauprogrammAbweichung instance, int value)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags == 0))
+            if ((instance.OpenAccessEnhancedFlags == 0))
             {
                 instance._antragBetragBPA = value;
                 return;
@@ -308,8 +304,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static DateTime OpenAccessEnhancedGet_antragDatumBPA(BauprogrammAbweichung instance)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
                 if ((stateManager != null))
@@ -327,8 +322,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_antragDatumBPA(BauprogrammAbweichung instance, DateTime value)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags == 0))
+            if ((instance.OpenAccessEnhancedFlags == 0))
             {
                 instance._antragDatumBPA = value;
                 return;
@@ -399,8 +393,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGet_bauprogrammID(BauprogrammAbweichung instance)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
                 if ((stateManager != null))
@@ -418,8 +411,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_bauprogrammID(BauprogrammAbweichung instance, int value)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags == 0))
+            if ((instance.OpenAccessEnhancedFlags == 0))
             {
                 instance._bauprogrammID = value;
                 return;
@@ -436,8 +428,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static Nullable<DateTime> OpenAccessEnhancedGet_bewilligungDatumBPA(BauprogrammAbweichung instance)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
                 if ((stateManager != null))
@@ -455,8 +446,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_bewilligungDatumBPA(BauprogrammAbweichung instance, Nullable<DateTime> value)
         {
-            int flags = instance.OpenAccessEnhancedFlags;
-            if ((flags == 0))
+            if ((instance.OpenAccessEnhancedFlags == 0))
             {
                 instance._bewilligungDatumBPA = value;
                 return;
@@ -619,9 +609,8 @@ namespace ProjAdminModel
             OpenAccessEnhancedSlotCount = 7;
             // Each array index is the slot number used by the accessors: 0 remark, 1 amount, 2
             // request date, 3 programme reference, 4 key, 5 programme ID, 6 approval date. Adding
-            // a field means extending this array, both switches and the managed field count
-            // together.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldMetaData = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[7];
+            // a field means extending this array, both switches and the slot count together.
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldMetaData = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fieldMetaData[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BauprogrammAbweichung).GetField("_antragBemerkungBPA", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "AntragBemerkungBPA");
             fieldMetaData[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BauprogrammAbweichung).GetField("_antragBetragBPA", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "AntragBetragBPA");
             fieldMetaData[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BauprogrammAbweichung).GetField("_antragDatumBPA", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "AntragDatumBPA");
@@ -633,14 +622,12 @@ namespace ProjAdminModel
             fieldMetaData[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BauprogrammAbweichung).GetField("_bewilligungDatumBPA", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "BewilligungDatumBPA");
             // A null base type registers the class as a root with no persistent superclass, which
             // is consistent with the inherited field count being left at its default of zero.
-            System.Type baseType = null;
             // The identity is a single int key, matching the int field _bauprogrammAbweichungID;
             // changing the key type would require changing this and the object id methods
             // together.
-            System.Type identityType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
             // Registration hands the registry a factory delegate so the runtime can create
             // instances without calling constructors through reflection.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(BauprogrammAbweichung), identityType, fieldMetaData, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(BauprogrammAbweichung), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fieldMetaData, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -648,7 +635,7 @@ namespace ProjAdminModel
         {
             // Total managed fields include those of any base class, so a subclass would continue
             // numbering after these seven.
-            return (7 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -664,8 +651,7 @@ namespace ProjAdminModel
         {
             // The cast assumes an IntIdentity; any other identity type throws InvalidCastException
             // here.
-            Telerik.OpenAccess.RT.OID.IntIdentity oid = ((Telerik.OpenAccess.RT.OID.IntIdentity)(objectId));
-            this._bauprogrammAbweichungID = oid.getKey();
+            this._bauprogrammAbweichungID = ((Telerik.OpenAccess.RT.OID.IntIdentity)(objectId)).getKey();
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -536,7 +536,7 @@ namespace ProjAdminModel
 			switch (index - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._belegs);
+					OpenAccessEnhancedStateManager.providedObjectField(this, index, this._belegs);
 					break;
 				case 1:
 					OpenAccessEnhancedStateManager.providedStringField(this, index, this._importPosID);
@@ -548,16 +548,16 @@ namespace ProjAdminModel
 					OpenAccessEnhancedStateManager.providedIntField(this, index, this._kostenvoranschlagIID);
 					break;
 				case 4:
-					OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._objekt);
+					OpenAccessEnhancedStateManager.providedObjectField(this, index, this._objekt);
 					break;
 				case 5:
 					OpenAccessEnhancedStateManager.providedIntField(this, index, this._objektID);
 					break;
 				case 6:
-					OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._posAnzahlKV);
+					OpenAccessEnhancedStateManager.providedObjectField(this, index, this._posAnzahlKV);
 					break;
 				case 7:
-					OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._posBetragKV);
+					OpenAccessEnhancedStateManager.providedObjectField(this, index, this._posBetragKV);
 					break;
 				case 8:
 					OpenAccessEnhancedStateManager.providedStringField(this, index, this._posEinheitKV);
@@ -566,7 +566,7 @@ namespace ProjAdminModel
 					OpenAccessEnhancedStateManager.providedStringField(this, index, this._posNrKV);
 					break;
 				case 10:
-					OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._posPreisKV);
+					OpenAccessEnhancedStateManager.providedObjectField(this, index, this._posPreisKV);
 					break;
 				case 11:
 					OpenAccessEnhancedStateManager.providedStringField(this, index, this._posTextKV);
@@ -641,15 +641,13 @@ namespace ProjAdminModel
 				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::ProjAdminModel.Kostenvoranschlag).GetField("_posPreisKV", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PosPreisKV"), 
 				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::ProjAdminModel.Kostenvoranschlag).GetField("_posTextKV", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PosTextKV")
 			};
-			global::System.Type persistentBaseType = null;
-			global::System.Type oidType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::ProjAdminModel.Kostenvoranschlag), oidType, fieldInfos, persistentBaseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::ProjAdminModel.Kostenvoranschlag), typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity), fieldInfos, null, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 12 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -662,8 +660,7 @@ namespace ProjAdminModel
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId  oid)
 		{
-			Telerik.OpenAccess.RT.OID.IntIdentity id = (Telerik.OpenAccess.RT.OID.IntIdentity)oid; 
-			_kostenvoranschlagIID = id.getKey();
+			_kostenvoranschlagIID = ((Telerik.OpenAccess.RT.OID.IntIdentity)oid).getKey();
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

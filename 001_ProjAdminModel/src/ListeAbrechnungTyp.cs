@@ -148,9 +148,9 @@ namespace ProjAdminModel
                          // the cases in OpenAccessEnhancedReplaceField and
                          // OpenAccessEnhancedProvideField. Reordering any of these maps values to
                          // the wrong field.
-                         int slot = 0 + 0;
+                         int slot = 0 + OpenAccessEnhancedInheritedFieldCount;
                          if(!osm.isLoaded(instance, slot))
-                              return (string)osm.getStringField(instance, slot, instance._abrechnungTypBez);
+                              return osm.getStringField(instance, slot, instance._abrechnungTypBez);
                     }
                }
                return instance._abrechnungTypBez;
@@ -166,7 +166,7 @@ namespace ProjAdminModel
                     Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                     if(osm != null)
                     {
-                         int slot = 0 + 0;
+                         int slot = 0 + OpenAccessEnhancedInheritedFieldCount;
                          osm.setStringField(instance, slot, instance._abrechnungTypBez, value);
                          return;                    }
                }
@@ -189,7 +189,7 @@ namespace ProjAdminModel
                Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                if(osm != null)
                {
-                    int slot = 1 + 0;
+                    int slot = 1 + OpenAccessEnhancedInheritedFieldCount;
                     osm.setStringField(instance, slot, instance._abrechnungTypID, value);
                }
                else
@@ -206,7 +206,7 @@ namespace ProjAdminModel
                Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                if(osm != null)
                {
-                    int slot = 2 + 0;
+                    int slot = 2 + OpenAccessEnhancedInheritedFieldCount;
                     if(!osm.isLoaded(instance, slot))
                          return (System.Collections.Generic.IList<ProjAdminModel.Abrechnung>)osm.getObjectField(instance, slot, instance._abrechnungs);
                }
@@ -221,7 +221,7 @@ namespace ProjAdminModel
                Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                if(osm != null)
                {
-                    int slot = 2 + 0;
+                    int slot = 2 + OpenAccessEnhancedInheritedFieldCount;
                     osm.setObjectField(instance, slot, instance._abrechnungs, value);
                }
                else
@@ -238,7 +238,7 @@ namespace ProjAdminModel
                     Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                     if(osm != null)
                     {
-                         int slot = 3 + 0;
+                         int slot = 3 + OpenAccessEnhancedInheritedFieldCount;
                          if(!osm.isLoaded(instance, slot))
                               return (System.Nullable<byte>)osm.getObjectField(instance, slot, instance._sequence);
                     }
@@ -254,7 +254,7 @@ namespace ProjAdminModel
                     Telerik.OpenAccess.SPI.dataobjects.StateManager osm = instance.OpenAccessEnhancedStateManager;
                     if(osm != null)
                     {
-                         int slot = 3 + 0;
+                         int slot = 3 + OpenAccessEnhancedInheritedFieldCount;
                          osm.setObjectField(instance, slot, instance._sequence, value);
                          return;                    }
                }
@@ -283,9 +283,9 @@ namespace ProjAdminModel
                // number.
                switch(index - OpenAccessEnhancedInheritedFieldCount)
                {
-               case 0:   _abrechnungTypBez = (string)OpenAccessEnhancedStateManager.replacingStringField(this, index);
+               case 0:   _abrechnungTypBez = OpenAccessEnhancedStateManager.replacingStringField(this, index);
                          return;
-               case 1:   _abrechnungTypID = (string)OpenAccessEnhancedStateManager.replacingStringField(this, index);
+               case 1:   _abrechnungTypID = OpenAccessEnhancedStateManager.replacingStringField(this, index);
                          return;
                case 2:   _abrechnungs = (System.Collections.Generic.IList<ProjAdminModel.Abrechnung>)OpenAccessEnhancedStateManager.replacingObjectField(this, index);
                          return;
@@ -419,10 +419,9 @@ namespace ProjAdminModel
           public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
           {
                // Any id that is not a StringIdentity throws InvalidCastException.
-               Telerik.OpenAccess.RT.OID.StringIdentity oi = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
-                    // Written directly to the field so that setting the key from an id is not
-                    // tracked as a change.
-                    this._abrechnungTypID = (string)oi.getKey();
+               // Written directly to the field so that setting the key from an id is not
+               // tracked as a change.
+               this._abrechnungTypID = ((Telerik.OpenAccess.RT.OID.StringIdentity)oid).getKey();
           }
 
           [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -441,13 +440,13 @@ namespace ProjAdminModel
           [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
           public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm, Telerik.OpenAccess.IObjectId oid)
           {
-               global::ProjAdminModel.ListeAbrechnungTyp copy = new global::ProjAdminModel.ListeAbrechnungTyp();
+               global::ProjAdminModel.ListeAbrechnungTyp result = new global::ProjAdminModel.ListeAbrechnungTyp();
                // The order matters. OpenAccessEnhancedReplaceFlags does nothing until a manager is
                // attached, and the key is copied last so it is not routed through the manager.
-               copy.OpenAccessEnhancedReplaceStateManager(sm);
-               copy.OpenAccessEnhancedReplaceFlags();
-               copy.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
-               return copy;
+               result.OpenAccessEnhancedReplaceStateManager(sm);
+               result.OpenAccessEnhancedReplaceFlags();
+               result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
+               return result;
           }
 
           [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -455,12 +454,12 @@ namespace ProjAdminModel
           {
                // Same as the overload above but without an id, so the key stays null until it is
                // set.
-               global::ProjAdminModel.ListeAbrechnungTyp copy = new global::ProjAdminModel.ListeAbrechnungTyp();
-               copy.OpenAccessEnhancedReplaceStateManager(sm);
-               copy.OpenAccessEnhancedReplaceFlags();
+               global::ProjAdminModel.ListeAbrechnungTyp result = new global::ProjAdminModel.ListeAbrechnungTyp();
+               result.OpenAccessEnhancedReplaceStateManager(sm);
+               result.OpenAccessEnhancedReplaceFlags();
                
 
-               return copy;
+               return result;
           }
           #endregion       
 

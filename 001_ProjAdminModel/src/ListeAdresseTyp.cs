@@ -161,7 +161,7 @@ namespace ProjAdminModel
             {
                 // Slot 1. The list is fetched only while it is still unloaded. Once it is loaded,
                 // or when there is no state manager, the field itself is returned.
-                int index = ((0 + 1) + OpenAccessEnhancedInheritedFieldCount);
+                int index = (1 + OpenAccessEnhancedInheritedFieldCount);
                 if (sm.isLoaded(instance, index) == false)
                 {
                     return (System.Collections.Generic.IList<ProjAdminModel.Adresse>)sm.getObjectField(instance, index, instance._adresses);
@@ -176,11 +176,11 @@ namespace ProjAdminModel
             StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.setObjectField(instance, ((0 + 1)+OpenAccessEnhancedInheritedFieldCount), instance._adresses, value);
+                sm.setObjectField(instance, (1+OpenAccessEnhancedInheritedFieldCount), instance._adresses, value);
             }
             else
             {
-                instance._adresses = (System.Collections.Generic.IList<Adresse>)value;
+                instance._adresses = value;
             }
         }
 
@@ -218,12 +218,12 @@ namespace ProjAdminModel
                 }
                 else
                 {
-                    instance._sequence = (System.Nullable<System.Byte>)value;
+                    instance._sequence = value;
                 }
             }
             else
             {
-                instance._sequence = (System.Nullable<System.Byte>)value;
+                instance._sequence = value;
             }
         }
 
@@ -376,8 +376,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         static ListeAdresseTyp()
         {
-            // Four managed slots. This number must equal the count in
-            // OpenAccessEnhancedGetManagedFieldCount and the number of switch cases.
+            // Four managed slots. This number must equal the number of switch cases.
             OpenAccessEnhancedSlotCount = 4;
             RegistryFieldInfo [] fieldInfos = new RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // The field names passed to GetField must match the private fields exactly, or
@@ -387,19 +386,17 @@ namespace ProjAdminModel
             fieldInfos[2] = new RegistryFieldInfo(typeof(ListeAdresseTyp).GetField("_sequence", BindingFlags.NonPublic|BindingFlags.Instance), false, true, false, "Sequence");
             fieldInfos[3] = new RegistryFieldInfo(typeof(ListeAdresseTyp).GetField("_typBezeichnung", BindingFlags.NonPublic|BindingFlags.Instance), false, true, false, "TypBezeichnung");
 
-            System.Type keyType = null;
             // The identity is a single string key taken from _adresseTypID, so there is no
             // separate key class.
-            System.Type identityType = typeof(StringIdentity);
             // Registering runs once, when the type is first used, so the registry knows the slot
             // layout and how to create instances.
-            PersistentClassesRegistry.RegisterType(typeof(ListeAdresseTyp), identityType, fieldInfos, keyType, new CreateInstance(ListeAdresseTyp.OpenAccessEnhancedCreateInstance));
+            PersistentClassesRegistry.RegisterType(typeof(ListeAdresseTyp), typeof(StringIdentity), fieldInfos, null, new CreateInstance(ListeAdresseTyp.OpenAccessEnhancedCreateInstance));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 4 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -415,8 +412,7 @@ namespace ProjAdminModel
         {
             // The cast fails if the id is not a StringIdentity. The key is written to the field
             // directly so that no change is tracked.
-            Telerik.OpenAccess.RT.OID.StringIdentity strid = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
-            this._adresseTypID = strid.getKey();
+            this._adresseTypID = ((Telerik.OpenAccess.RT.OID.StringIdentity)oid).getKey();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -441,7 +437,7 @@ namespace ProjAdminModel
             result.OpenAccessEnhancedReplaceStateManager(sm);
             result.OpenAccessEnhancedReplaceFlags();
             result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
-            return (Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)result;
+            return result;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -450,7 +446,7 @@ namespace ProjAdminModel
             ProjAdminModel.ListeAdresseTyp result = new ListeAdresseTyp();
             result.OpenAccessEnhancedReplaceStateManager(sm);
             result.OpenAccessEnhancedReplaceFlags();
-            return (Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)result;
+            return result;
         }
         /// <summary>
         /// State manager and flags are not serialized, so a deserialized copy starts detached with

@@ -556,15 +556,14 @@ namespace ProjAdminModel
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         static ListeAuszahlungAblage()
         {
-            // The slot count, the array length and the 7 in GetManagedFieldCount must agree;
-            // adding a persistent field means raising all three and adding a case in both
-            // switches.
+            // The slot count gives the array length and GetManagedFieldCount; adding a persistent
+            // field means raising it and adding a case in both switches.
             OpenAccessEnhancedSlotCount = 7;
             // Array entries are ordered alphabetically by field name, not by declaration order,
             // and that index is the slot number used throughout the class. Only the id entry has
-            // its second flag set, and it is also the only field whose getter skips the state
+            // its first flag set, and it is also the only field whose getter skips the state
             // manager.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] allRegistryFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[7];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] allRegistryFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             allRegistryFieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeAuszahlungAblage).GetField("_ablageBezeichnung", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "AblageBezeichnung");
             allRegistryFieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeAuszahlungAblage).GetField("_ablageID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), true, false, false, "AblageID");
             allRegistryFieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeAuszahlungAblage).GetField("_ablageTyp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "AblageTyp");
@@ -575,17 +574,15 @@ namespace ProjAdminModel
             // A null base type registers this class as a hierarchy root, which is why
             // OpenAccessEnhancedInheritedFieldCount is never assigned and stays 0; slot 3, for
             // example, is then field number 3.
-            System.Type baseType = null;
             // The identity is a single int key, so OpenAccessEnhancedCopyKeyFieldsFromObjectId can
             // cast the object id to IntIdentity and take its key as _ablageID.
-            System.Type idType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ListeAuszahlungAblage), idType, allRegistryFieldInfo, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(ListeAuszahlungAblage.OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ListeAuszahlungAblage), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), allRegistryFieldInfo, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(ListeAuszahlungAblage.OpenAccessEnhancedCreateInstance));
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return (7 + ListeAuszahlungAblage.OpenAccessEnhancedInheritedFieldCount);
+            return (ListeAuszahlungAblage.OpenAccessEnhancedSlotCount + ListeAuszahlungAblage.OpenAccessEnhancedInheritedFieldCount);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -601,8 +598,7 @@ namespace ProjAdminModel
         {
             // An object id that is not an IntIdentity makes this cast throw an
             // InvalidCastException.
-            Telerik.OpenAccess.RT.OID.IntIdentity islp = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid));
-            this._ablageID = islp.getKey();
+            this._ablageID = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid)).getKey();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 #pragma warning disable 0414 // disable incorrect warnings for unused private fields used via OpenAccessEnhanced...
 #pragma warning disable 1591 // disable warnings for undocumented code
 
@@ -110,7 +108,7 @@ namespace ProjAdminModel
     public bool OpenAccessEnhancedIsPersistent()
     {
       // A detached object reports false here and in the other state checks below.
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return false;
       return this.OpenAccessEnhancedStateManager.isPersistent(this);
     }
@@ -118,7 +116,7 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsTransactional()
     {
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return false;
       return this.OpenAccessEnhancedStateManager.isTransactional(this);
     }
@@ -126,7 +124,7 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsNew()
     {
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return false;
       return this.OpenAccessEnhancedStateManager.isNew(this);
     }
@@ -134,7 +132,7 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsDirty(string fieldName)
     {
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return false;
       return this.OpenAccessEnhancedStateManager.isDirty(this, fieldName);
     }
@@ -142,7 +140,7 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsDeleted()
     {
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return false;
       return this.OpenAccessEnhancedStateManager.isDeleted(this);
     }
@@ -151,7 +149,7 @@ namespace ProjAdminModel
     public void OpenAccessEnhancedMakeDirty(string fieldName)
     {
       // On a detached object, marking a field dirty does nothing.
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return;
       this.OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
     }
@@ -160,7 +158,7 @@ namespace ProjAdminModel
     public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
     {
       // Returns null for a detached object, and OpenAccessEnhancedGetObjectId does the same.
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return null;
       return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
     }
@@ -168,20 +166,20 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
     {
-      if ((object)this.OpenAccessEnhancedStateManager == null)
+      if (this.OpenAccessEnhancedStateManager == null)
         return null;
       return this.OpenAccessEnhancedStateManager.getObjectId(this);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static string OpenAccessEnhancedGet_pendenzStatusBez(ProjAdminModel.ListePendenzStatus key)
+    public static string OpenAccessEnhancedGet_pendenzStatusBez(ProjAdminModel.ListePendenzStatus instance)
     {
       // The state manager is consulted only when the flags are positive. With flags at zero, the
       // getter returns the field as it stands, without asking for a lazy load.
-      if (key.OpenAccessEnhancedFlags > 0)
+      if (instance.OpenAccessEnhancedFlags > 0)
       {
-        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-        if ((object)stateManager != null)
+        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
         {
           // Slot 0 is PendenzStatusBez. The slot numbers 0 to 3 follow the order of the
           // registryFieldInfos array in the static constructor, and ReplaceField and ProvideField
@@ -189,115 +187,115 @@ namespace ProjAdminModel
           int fieldIndex = OpenAccessEnhancedInheritedFieldCount + 0;
           // The state manager is asked only when the field is not loaded yet. It gets the current
           // field value so it can fall back on it.
-          if (!stateManager.isLoaded(key, fieldIndex))
-            return stateManager.getStringField(key, fieldIndex, key._pendenzStatusBez);
+          if (!stateManager.isLoaded(instance, fieldIndex))
+            return stateManager.getStringField(instance, fieldIndex, instance._pendenzStatusBez);
         }
       }
-      return key._pendenzStatusBez;
+      return instance._pendenzStatusBez;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_pendenzStatusBez(ProjAdminModel.ListePendenzStatus key, string value)
+    public static void OpenAccessEnhancedSet_pendenzStatusBez(ProjAdminModel.ListePendenzStatus instance, string value)
     {
       // This test is != 0, while the getter tests > 0. A negative flag value therefore sends
       // writes through the state manager but lets reads go straight to the field.
-      if (key.OpenAccessEnhancedFlags != 0)
+      if (instance.OpenAccessEnhancedFlags != 0)
       {
-        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-        if ((object)stateManager != null)
+        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
         {
-          stateManager.setStringField(key, OpenAccessEnhancedInheritedFieldCount + 0, key._pendenzStatusBez, value);
+          stateManager.setStringField(instance, OpenAccessEnhancedInheritedFieldCount + 0, instance._pendenzStatusBez, value);
           return;
         }
       }
-      key._pendenzStatusBez = value;
+      instance._pendenzStatusBez = value;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static string OpenAccessEnhancedGet_pendenzStatusID(ProjAdminModel.ListePendenzStatus key)
+    public static string OpenAccessEnhancedGet_pendenzStatusID(ProjAdminModel.ListePendenzStatus instance)
     {
       // The key field is read directly with no load check.
       // OpenAccessEnhancedCopyKeyFieldsFromObjectId fills it from the object id when an instance
       // is created for a known id.
-      return key._pendenzStatusID;
+      return instance._pendenzStatusID;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_pendenzStatusID(ProjAdminModel.ListePendenzStatus key, string value)
+    public static void OpenAccessEnhancedSet_pendenzStatusID(ProjAdminModel.ListePendenzStatus instance, string value)
     {
       // Unlike the other setters, this one ignores the flags. Whenever a state manager is
       // attached, a change to the key goes through it.
-      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-      if ((object)stateManager != null)
+      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+      if (stateManager != null)
       {
-        stateManager.setStringField(key, OpenAccessEnhancedInheritedFieldCount + 1, key._pendenzStatusID, value);
+        stateManager.setStringField(instance, OpenAccessEnhancedInheritedFieldCount + 1, instance._pendenzStatusID, value);
         return;
       }
-      key._pendenzStatusID = value;
+      instance._pendenzStatusID = value;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<PendenzTP> OpenAccessEnhancedGet_pendenzTPs(ProjAdminModel.ListePendenzStatus key)
+    public static System.Collections.Generic.IList<PendenzTP> OpenAccessEnhancedGet_pendenzTPs(ProjAdminModel.ListePendenzStatus instance)
     {
       // The collection getter does not check the flags. Any attached state manager that reports
       // slot 2 as not loaded supplies the list.
-      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-      if ((object)stateManager != null)
+      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+      if (stateManager != null)
       {
         int fieldIndex = OpenAccessEnhancedInheritedFieldCount + 2;
-        if (!stateManager.isLoaded(key, fieldIndex))
-          return ((System.Collections.Generic.IList<PendenzTP>)(stateManager.getObjectField(key, fieldIndex, key._pendenzTPs)));
+        if (!stateManager.isLoaded(instance, fieldIndex))
+          return ((System.Collections.Generic.IList<PendenzTP>)(stateManager.getObjectField(instance, fieldIndex, instance._pendenzTPs)));
       }
 
-      return key._pendenzTPs;
+      return instance._pendenzTPs;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_pendenzTPs(ProjAdminModel.ListePendenzStatus key, System.Collections.Generic.IList<PendenzTP> value)
+    public static void OpenAccessEnhancedSet_pendenzTPs(ProjAdminModel.ListePendenzStatus instance, System.Collections.Generic.IList<PendenzTP> value)
     {
-      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-      if ((object)stateManager != null)
+      Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+      if (stateManager != null)
       {
-        stateManager.setObjectField(key, OpenAccessEnhancedInheritedFieldCount + 2, key._pendenzTPs, value);
+        stateManager.setObjectField(instance, OpenAccessEnhancedInheritedFieldCount + 2, instance._pendenzTPs, value);
         return;
       }
 
-      key._pendenzTPs = value;
+      instance._pendenzTPs = value;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<byte> OpenAccessEnhancedGet_sequence(ProjAdminModel.ListePendenzStatus key)
+    public static System.Nullable<byte> OpenAccessEnhancedGet_sequence(ProjAdminModel.ListePendenzStatus instance)
     {
-      if (key.OpenAccessEnhancedFlags > 0)
+      if (instance.OpenAccessEnhancedFlags > 0)
       {
-        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-        if ((object)stateManager != null)
+        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
         {
           int fieldIndex = OpenAccessEnhancedInheritedFieldCount + 3;
-          if (!stateManager.isLoaded(key, fieldIndex))
-            return ((System.Nullable<byte>)(stateManager.getObjectField(key, fieldIndex, key._sequence)));
+          if (!stateManager.isLoaded(instance, fieldIndex))
+            return ((System.Nullable<byte>)(stateManager.getObjectField(instance, fieldIndex, instance._sequence)));
         }
 
       }
 
-      return key._sequence;
+      return instance._sequence;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_sequence(ProjAdminModel.ListePendenzStatus key, System.Nullable<byte> value)
+    public static void OpenAccessEnhancedSet_sequence(ProjAdminModel.ListePendenzStatus instance, System.Nullable<byte> value)
     {
-      if (key.OpenAccessEnhancedFlags != 0)
+      if (instance.OpenAccessEnhancedFlags != 0)
       {
-        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = key.OpenAccessEnhancedStateManager;
-        if ((object)stateManager != null)
+        Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
         {
-          stateManager.setObjectField(key, OpenAccessEnhancedInheritedFieldCount + 3, key._sequence, value);
+          stateManager.setObjectField(instance, OpenAccessEnhancedInheritedFieldCount + 3, instance._sequence, value);
           return;
         }
 
       }
 
-      key._sequence = value;
+      instance._sequence = value;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -364,7 +362,7 @@ namespace ProjAdminModel
     {
       // Gives an attached state manager a chance to act before serialization. A detached object
       // skips this.
-      if ((object)OpenAccessEnhancedStateManager == null)
+      if (OpenAccessEnhancedStateManager == null)
         return;
       OpenAccessEnhancedStateManager.preSerialize(this);
     }
@@ -372,7 +370,7 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public virtual void OpenAccessEnhancedReplaceFlags()
     {
-      if ((object)OpenAccessEnhancedStateManager == null)
+      if (OpenAccessEnhancedStateManager == null)
         return;
       // Flags are refreshed only from an attached state manager. Otherwise they keep their
       // previous value.
@@ -407,8 +405,6 @@ namespace ProjAdminModel
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     static ListePendenzStatus() 
     {
-      int inheritedFieldCount = 0;
-      int totalFieldCount = 0;
       // The order of this array fixes the slot numbers, and the strings must match the private
       // field names exactly. If a field is renamed without changing its string, GetField finds no
       // field. Only the _pendenzStatusID entry passes true as its second argument.
@@ -420,16 +416,13 @@ namespace ProjAdminModel
         new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProjAdminModel.ListePendenzStatus).GetField("_sequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Sequence")
       };
 
-      System.Type persistentParent = null;
       // The identity is a single string key, taken from _pendenzStatusID.
-      System.Type objectIdType = typeof(Telerik.OpenAccess.RT.OID.StringIdentity);
-
-      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ListePendenzStatus), objectIdType, registryFieldInfos, persistentParent, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ListePendenzStatus), typeof(Telerik.OpenAccess.RT.OID.StringIdentity), registryFieldInfos, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 
       // There is no persistent parent, so the inherited count stays 0 and the slot count is 0 + 4
       // = 4.
-      OpenAccessEnhancedInheritedFieldCount = inheritedFieldCount;
-      OpenAccessEnhancedSlotCount = totalFieldCount + 4;
+      OpenAccessEnhancedInheritedFieldCount = 0;
+      OpenAccessEnhancedSlotCount = OpenAccessEnhancedInheritedFieldCount + 4;
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -452,8 +445,7 @@ namespace ProjAdminModel
     public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
     {
       // The cast throws InvalidCastException if the id is not a StringIdentity.
-      Telerik.OpenAccess.RT.OID.StringIdentity id = ((Telerik.OpenAccess.RT.OID.StringIdentity)(oid));
-      this._pendenzStatusID = ((string)(id.getKey()));
+      this._pendenzStatusID = ((Telerik.OpenAccess.RT.OID.StringIdentity)(oid)).getKey();
     }
 
     [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
@@ -493,9 +485,5 @@ namespace ProjAdminModel
   }
 }
 
-#pragma warning restore 0414
-#pragma warning restore 1591
 #pragma warning restore 0414 // disable incorrect warnings for unused private fields used via OpenAccessEnhanced...
 #pragma warning restore 1591 // disable warnings for undocumented code
-
-#pragma warning restore 1591

@@ -113,8 +113,7 @@ namespace ProjAdminModel
         [NonSerialized]
         protected short OpenAccessEnhancedFlags;
         /// <summary>
-        /// Must match the four registry entries, the switch cases and
-        /// OpenAccessEnhancedGetManagedFieldCount.
+        /// Must match the four registry entries and the switch cases.
         /// </summary>
         private static readonly int OpenAccessEnhancedSlotCount = 4;
         #region OpenAccess Overridden Methods
@@ -230,7 +229,7 @@ namespace ProjAdminModel
                 {
                     int fieldNo = 1 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.isLoaded(instance, fieldNo))
-                        return ((string)(sm.getStringField(instance, fieldNo, instance._phaseBez)));
+                        return sm.getStringField(instance, fieldNo, instance._phaseBez);
                 }
             }
             return instance._phaseBez;
@@ -423,7 +422,7 @@ namespace ProjAdminModel
         	// The index of each entry is its slot number. Only ProjektPhaseID passes true as the
         	// first flag, marking it as the key field, and the text at the end names the matching
         	// property.
-        	PersistentClassesRegistry.RegistryFieldInfo[] infos = new PersistentClassesRegistry.RegistryFieldInfo[4];
+        	PersistentClassesRegistry.RegistryFieldInfo[] infos = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
         	infos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ProjAdminModel.ListeProjektPhase).GetField("_finanzenPlanungs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, @"FinanzenPlanungs");
         	infos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ProjAdminModel.ListeProjektPhase).GetField("_phaseBez", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, @"PhaseBez");
         	infos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ProjAdminModel.ListeProjektPhase).GetField("_projektPhaseID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, @"ProjektPhaseID");
@@ -435,7 +434,7 @@ namespace ProjAdminModel
         
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetManagedFieldCount() { return 4 + OpenAccessEnhancedInheritedFieldCount; }
+        public static int OpenAccessEnhancedGetManagedFieldCount() { return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(IObjectId oid)

@@ -110,112 +110,112 @@ namespace ProjAdminModel
         #endregion
         #region Getter and setter methods
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_projektartBez(ListeProjektart _paramThis)
+        public static string OpenAccessEnhancedGet_projektartBez(ListeProjektart instance)
         {
             // Only a loaded-state check can trigger a lazy fetch. A detached object, or one whose
             // field is already loaded, returns the stored value.
-            if (_paramThis.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-                if (local != null)
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int field = 0 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount;
-                    if (!local.isLoaded(_paramThis, field))
-                        return local.getStringField(_paramThis, field, _paramThis._projektartBez);
+                    if (!sm.isLoaded(instance, field))
+                        return sm.getStringField(instance, field, instance._projektartBez);
                 }
             }
-            return _paramThis._projektartBez;
+            return instance._projektartBez;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_projektartBez(ListeProjektart _paramThis, string value)
+        public static void OpenAccessEnhancedSet_projektartBez(ListeProjektart instance, string value)
         {
-            if (_paramThis.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-                if (local != null)
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    local.setStringField(_paramThis, 0 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, _paramThis._projektartBez, value);
+                    sm.setStringField(instance, 0 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, instance._projektartBez, value);
                     return;
                 }
             }
-            _paramThis._projektartBez = value;
+            instance._projektartBez = value;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_projektartID(ListeProjektart _paramThis)
+        public static string OpenAccessEnhancedGet_projektartID(ListeProjektart instance)
         {
             // The key is never fetched lazily. It is read straight from the field, because
             // OpenAccessEnhancedCopyKeyFieldsFromObjectId fills it when the instance is created.
-            return _paramThis._projektartID;
+            return instance._projektartID;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_projektartID(ListeProjektart _paramThis, string value)
+        public static void OpenAccessEnhancedSet_projektartID(ListeProjektart instance, string value)
         {
             // Unlike the other setters, this one ignores the flags. Any attached object reports a
             // key change to the state manager, which then decides whether to store it.
-            StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-            if (local != null)
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                local.setStringField(_paramThis, 1 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, _paramThis._projektartID, value);
+                sm.setStringField(instance, 1 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, instance._projektartID, value);
                 return;
             }
-            _paramThis._projektartID = value;
+            instance._projektartID = value;
         }
         /// <summary>
         /// The value is a byte, so the sort order ranges from 0 to 255, or null when unset.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static Nullable<byte> OpenAccessEnhancedGet_sequence(ListeProjektart _paramThis)
+        public static Nullable<byte> OpenAccessEnhancedGet_sequence(ListeProjektart instance)
         {
-            if (_paramThis.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-                if (local != null)
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int field = 2 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount;
-                    if (!local.isLoaded(_paramThis, field))
-                        return (Nullable<byte>)local.getObjectField(_paramThis, field, (object)_paramThis._sequence);
+                    if (!sm.isLoaded(instance, field))
+                        return (Nullable<byte>)sm.getObjectField(instance, field, instance._sequence);
                 }
             }
-            return _paramThis._sequence;
+            return instance._sequence;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sequence(ListeProjektart _paramThis, Nullable<byte> value)
+        public static void OpenAccessEnhancedSet_sequence(ListeProjektart instance, Nullable<byte> value)
         {
-            if (_paramThis.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-                if (local != null)
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    local.setObjectField(_paramThis, 2 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, (object)_paramThis._sequence, (object)value);
+                    sm.setObjectField(instance, 2 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, instance._sequence, value);
                     return;
                 }
             }
-            _paramThis._sequence = value;
+            instance._sequence = value;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static IList<Vorstudie> OpenAccessEnhancedGet_vorstudies(ListeProjektart _paramThis)
+        public static IList<Vorstudie> OpenAccessEnhancedGet_vorstudies(ListeProjektart instance)
         {
             // The collection getter ignores the flags and asks the state manager whenever the
             // object is attached and the slot is not loaded.
-            StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-            if (local != null)
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int field = 3 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount;
-                if (!local.isLoaded(_paramThis, field))
-                    return (IList<Vorstudie>)local.getObjectField(_paramThis, field, (object)_paramThis._vorstudies);
+                if (!sm.isLoaded(instance, field))
+                    return (IList<Vorstudie>)sm.getObjectField(instance, field, instance._vorstudies);
             }
-            return _paramThis._vorstudies;
+            return instance._vorstudies;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_vorstudies(ListeProjektart _paramThis, IList<Vorstudie> value)
+        public static void OpenAccessEnhancedSet_vorstudies(ListeProjektart instance, IList<Vorstudie> value)
         {
-            StateManager local = _paramThis.OpenAccessEnhancedStateManager;
-            if (local != null)
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                local.setObjectField(_paramThis, 3 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, (object)_paramThis._vorstudies, (object)value);
+                sm.setObjectField(instance, 3 + ListeProjektart.OpenAccessEnhancedInheritedFieldCount, instance._vorstudies, value);
                 return;
             }
-            _paramThis._vorstudies = value;
+            instance._vorstudies = value;
         }
         #endregion
         #region OpenAccessPersistenceCapable methods
@@ -266,10 +266,10 @@ namespace ProjAdminModel
                     this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._projektartID);
                     return;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._sequence);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._sequence);
                     return;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)this._vorstudies);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._vorstudies);
                     return;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -318,32 +318,24 @@ namespace ProjAdminModel
             // Must equal the number added in OpenAccessEnhancedGetManagedFieldCount and the number
             // of switch cases.
             ListeProjektart.OpenAccessEnhancedSlotCount = 4;
-            PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos1 = new PersistentClassesRegistry.RegistryFieldInfo[ListeProjektart.OpenAccessEnhancedSlotCount];
+            PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[ListeProjektart.OpenAccessEnhancedSlotCount];
             // The field names must match the private fields exactly. GetField returns null for a
             // misspelled name.
-            registryFieldInfos1[0] = new PersistentClassesRegistry.RegistryFieldInfo((FieldInfo)typeof(ListeProjektart).GetField("_projektartBez", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "ProjektartBez");
-            registryFieldInfos1[1] = new PersistentClassesRegistry.RegistryFieldInfo((FieldInfo)typeof(ListeProjektart).GetField("_projektartID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, "ProjektartID");
-            registryFieldInfos1[2] = new PersistentClassesRegistry.RegistryFieldInfo((FieldInfo)typeof(ListeProjektart).GetField("_sequence", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "Sequence");
-            registryFieldInfos1[3] = new PersistentClassesRegistry.RegistryFieldInfo((FieldInfo)typeof(ListeProjektart).GetField("_vorstudies", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, "Vorstudies");
-            PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos2 = registryFieldInfos1;
-            // A null base type registers this class as the root of its hierarchy.
-            Type type1 = (Type)null;
-            // Identity is a single string key taken from _projektartID.
-            Type identityType = (Type)typeof(StringIdentity);
-            Type type2 = typeof(ListeProjektart);
-            Type type3 = identityType;
-            PersistentClassesRegistry.RegistryFieldInfo[] infos = registryFieldInfos2;
-            Type baseCapType = type1;
-            PersistentClassesRegistry.CreateInstance creator = new PersistentClassesRegistry.CreateInstance(ListeProjektart.OpenAccessEnhancedCreateInstance);
+            registryFieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeProjektart).GetField("_projektartBez", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "ProjektartBez");
+            registryFieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeProjektart).GetField("_projektartID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, "ProjektartID");
+            registryFieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeProjektart).GetField("_sequence", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "Sequence");
+            registryFieldInfos[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeProjektart).GetField("_vorstudies", BindingFlags.NonPublic | BindingFlags.Instance), false, false, false, "Vorstudies");
+            // Identity is a single string key taken from _projektartID. A null base type registers
+            // this class as the root of its hierarchy.
             // Runs once, before the type is first used, so the mapper knows about the class before
             // any instance is loaded.
-            PersistentClassesRegistry.RegisterType(type2, type3, infos, baseCapType, creator);
+            PersistentClassesRegistry.RegisterType(typeof(ListeProjektart), typeof(StringIdentity), registryFieldInfos, null, new PersistentClassesRegistry.CreateInstance(ListeProjektart.OpenAccessEnhancedCreateInstance));
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
             // Total slots including inherited ones. With an inherited count of 0, this gives 4.
-            return ListeProjektart.OpenAccessEnhancedInheritedFieldCount + 4;
+            return ListeProjektart.OpenAccessEnhancedInheritedFieldCount + ListeProjektart.OpenAccessEnhancedSlotCount;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(IObjectId oid)
@@ -363,33 +355,33 @@ namespace ProjAdminModel
         {
             // Creates an identity from the current key. A null key produces an identity holding
             // null.
-            return (IObjectId)new StringIdentity(typeof(ListeProjektart), this._projektartID);
+            return new StringIdentity(typeof(ListeProjektart), this._projektartID);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance(string key)
         {
-            return (IObjectId)new StringIdentity(typeof(ListeProjektart), key);
+            return new StringIdentity(typeof(ListeProjektart), key);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual PersistenceCapable OpenAccessEnhancedNewInstance(StateManager sm, IObjectId oid)
         {
             // The steps run in order: attach the manager, then read the flags from it, then set
             // the key. Reading the flags before the manager is attached would leave them at 0.
-            ListeProjektart local = new ListeProjektart();
-            local.OpenAccessEnhancedReplaceStateManager(sm);
-            local.OpenAccessEnhancedReplaceFlags();
-            local.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
-            return (PersistenceCapable)local;
+            ListeProjektart result = new ListeProjektart();
+            result.OpenAccessEnhancedReplaceStateManager(sm);
+            result.OpenAccessEnhancedReplaceFlags();
+            result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
+            return result;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual PersistenceCapable OpenAccessEnhancedNewInstance(StateManager sm)
         {
             // Same as above, but without a key. The key is expected to be set later through
             // ProjektartID.
-            ListeProjektart local = new ListeProjektart();
-            local.OpenAccessEnhancedReplaceStateManager(sm);
-            local.OpenAccessEnhancedReplaceFlags();
-            return (PersistenceCapable)local;
+            ListeProjektart result = new ListeProjektart();
+            result.OpenAccessEnhancedReplaceStateManager(sm);
+            result.OpenAccessEnhancedReplaceFlags();
+            return result;
         }
         #endregion
         #region "Public Methods and Constructors"

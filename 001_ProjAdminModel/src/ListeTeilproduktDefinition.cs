@@ -106,7 +106,7 @@ namespace ProjAdminModel {
             // A detached object has no persistence manager or object id, so these return null
             // instead of throwing.
             if (OpenAccessEnhancedStateManager == null) return null;
-            return (global::Telerik.OpenAccess.SPI.IPersistenceManager)OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         ///<exclude/>
@@ -121,17 +121,17 @@ namespace ProjAdminModel {
             // A flags value of zero or below skips the state manager and returns the backing field
             // directly; only a positive value checks whether the slot is loaded.
             if (instance.OpenAccessEnhancedFlags > 0) {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-                if (stateManager1 != null) {
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if (stateManager != null) {
                     // Slot numbers are the field's position in the registry array plus the
                     // inherited field count; with no base type that count stays at its default of
                     // 0, so BezTeilprodukt is slot 0, Sequence 1, TeilproduktDefinitionID 2 and
                     // Teilprodukts 3.
-                    int loc1 = (0 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
+                    int slot = (0 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
                     // When the slot is not loaded the state manager supplies the value, passing
                     // the current field value as a fallback; otherwise the backing field is
                     // returned as is.
-                    if (!stateManager1.isLoaded(instance, loc1)) return stateManager1.getStringField(instance, loc1, instance._bezTeilprodukt);
+                    if (!stateManager.isLoaded(instance, slot)) return stateManager.getStringField(instance, slot, instance._bezTeilprodukt);
                 }
                 return instance._bezTeilprodukt;
             }
@@ -145,9 +145,9 @@ namespace ProjAdminModel {
             // state manager so the change can be tracked; on a detached object the field is
             // written directly.
             if (instance.OpenAccessEnhancedFlags != 0) {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-                if (stateManager1 != null) {
-                    stateManager1.setStringField(instance, (0 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._bezTeilprodukt, value);
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if (stateManager != null) {
+                    stateManager.setStringField(instance, (0 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._bezTeilprodukt, value);
                     return;
                 }
                 instance._bezTeilprodukt = value;
@@ -159,12 +159,12 @@ namespace ProjAdminModel {
         ///<exclude/>
         public static global::System.Nullable<byte> OpenAccessEnhancedGet_sequence(global::ProjAdminModel.ListeTeilproduktDefinition instance) {
             if (instance.OpenAccessEnhancedFlags > 0) {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-                if (stateManager1 != null) {
-                    int loc1 = (1 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if (stateManager != null) {
+                    int slot = (1 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
                     // The object-field call returns object, so the cast must match the field's
                     // Nullable<byte> type; a null here stands for a missing sequence position.
-                    if (!stateManager1.isLoaded(instance, loc1)) return (global::System.Nullable<byte>)stateManager1.getObjectField(instance, loc1, instance._sequence);
+                    if (!stateManager.isLoaded(instance, slot)) return (global::System.Nullable<byte>)stateManager.getObjectField(instance, slot, instance._sequence);
                 }
                 return instance._sequence;
             }
@@ -176,9 +176,9 @@ namespace ProjAdminModel {
             // Same rule as the name setter: with nonzero flags and a state manager, the write goes
             // through setObjectField so the change is recorded.
             if (instance.OpenAccessEnhancedFlags != 0) {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-                if (stateManager1 != null) {
-                    stateManager1.setObjectField(instance, (1 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._sequence, value);
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if (stateManager != null) {
+                    stateManager.setObjectField(instance, (1 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._sequence, value);
                     return;
                 }
                 instance._sequence = value;
@@ -199,9 +199,9 @@ namespace ProjAdminModel {
         public static void OpenAccessEnhancedSet_teilproduktDefinitionID(global::ProjAdminModel.ListeTeilproduktDefinition instance, string value) {
             // The key setter ignores the flags and goes through the state manager whenever one is
             // attached, so key changes on a managed object are always reported.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-            if (stateManager1 != null) {
-                stateManager1.setStringField(instance, (2 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._teilproduktDefinitionID, value);
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if (stateManager != null) {
+                stateManager.setStringField(instance, (2 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._teilproduktDefinitionID, value);
             }
             else {
                 instance._teilproduktDefinitionID = value;
@@ -212,10 +212,10 @@ namespace ProjAdminModel {
         public static global::System.Collections.Generic.IList<global::ProjAdminModel.Teilprodukt> OpenAccessEnhancedGet_teilprodukts(global::ProjAdminModel.ListeTeilproduktDefinition instance) {
             // The collection getter ignores the flags and asks the state manager whenever the slot
             // is not loaded, so the list of sub-products can be loaded on first access.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-            if (stateManager1 != null) {
-                int loc1 = (3 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
-                if (!stateManager1.isLoaded(instance, loc1)) return (global::System.Collections.Generic.IList<global::ProjAdminModel.Teilprodukt>)stateManager1.getObjectField(instance, loc1, instance._teilprodukts);
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if (stateManager != null) {
+                int slot = (3 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount);
+                if (!stateManager.isLoaded(instance, slot)) return (global::System.Collections.Generic.IList<global::ProjAdminModel.Teilprodukt>)stateManager.getObjectField(instance, slot, instance._teilprodukts);
             }
             return instance._teilprodukts;
         }
@@ -224,9 +224,9 @@ namespace ProjAdminModel {
         public static void OpenAccessEnhancedSet_teilprodukts(global::ProjAdminModel.ListeTeilproduktDefinition instance, global::System.Collections.Generic.IList<global::ProjAdminModel.Teilprodukt> value) {
             // Replacing the whole list on a managed object goes through setObjectField so the
             // state manager sees the old and new list.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager1 = instance.OpenAccessEnhancedStateManager;
-            if (stateManager1 != null) {
-                stateManager1.setObjectField(instance, (3 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._teilprodukts, value);
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if (stateManager != null) {
+                stateManager.setObjectField(instance, (3 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount), instance._teilprodukts, value);
             }
             else {
                 instance._teilprodukts = value;
@@ -278,7 +278,7 @@ namespace ProjAdminModel {
                     OpenAccessEnhancedStateManager.providedObjectField(this, index, _sequence); break;
                 case 2: OpenAccessEnhancedStateManager.providedStringField(this, index, _teilproduktDefinitionID); break;
                 case 3:
-                    OpenAccessEnhancedStateManager.providedObjectField(this, index, (global::System.Collections.Generic.IList<global::ProjAdminModel.Teilprodukt>)_teilprodukts); break;
+                    OpenAccessEnhancedStateManager.providedObjectField(this, index, _teilprodukts); break;
                 default: throw new global::System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
             }
         }
@@ -328,36 +328,31 @@ namespace ProjAdminModel {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         ///<exclude/>
         static ListeTeilproduktDefinition() {
-            // The slot count of 4 must match the four registry entries, the four cases in
-            // ReplaceField and ProvideField, and the 4 in GetManagedFieldCount; adding a
-            // persistent field means raising all of them together.
+            // The slot count of 4 must match the four registry entries and the four cases in
+            // ReplaceField and ProvideField; adding a persistent field means raising all of them
+            // together.
             global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedSlotCount = 4;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] OpenAccessEnhancedfields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[4];
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] OpenAccessEnhancedfields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedSlotCount];
             // The array order fixes the slot numbers used by every getter, setter and switch
             // below, so reordering these entries without renumbering those uses would read and
             // write the wrong fields.
-            OpenAccessEnhancedfields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(ListeTeilproduktDefinition).GetField("_bezTeilprodukt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "BezTeilprodukt");
-            OpenAccessEnhancedfields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(ListeTeilproduktDefinition).GetField("_sequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "Sequence");
+            OpenAccessEnhancedfields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeTeilproduktDefinition).GetField("_bezTeilprodukt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "BezTeilprodukt");
+            OpenAccessEnhancedfields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeTeilproduktDefinition).GetField("_sequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "Sequence");
             // This is the only entry whose first flag is true, and it is the field copied to and
             // from the StringIdentity key, so it acts as the primary key.
-            OpenAccessEnhancedfields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(ListeTeilproduktDefinition).GetField("_teilproduktDefinitionID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), true, false, false, "TeilproduktDefinitionID");
-            OpenAccessEnhancedfields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(ListeTeilproduktDefinition).GetField("_teilprodukts", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Teilprodukts");
+            OpenAccessEnhancedfields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeTeilproduktDefinition).GetField("_teilproduktDefinitionID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), true, false, false, "TeilproduktDefinitionID");
+            OpenAccessEnhancedfields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ListeTeilproduktDefinition).GetField("_teilprodukts", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Teilprodukts");
             
-            global::System.Type OpenAccessEnhancedBaseType = null;
-            global::System.Type OpenAccessEnhancedOidType;
-            {
-                // StringIdentity is the object id type, which is why the key field is a string and
-                // why CopyKeyFieldsFromObjectId casts the id to StringIdentity.
-                OpenAccessEnhancedOidType = typeof(global::Telerik.OpenAccess.RT.OID.StringIdentity);
-            }
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::ProjAdminModel.ListeTeilproduktDefinition), OpenAccessEnhancedOidType, OpenAccessEnhancedfields, OpenAccessEnhancedBaseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            // StringIdentity is the object id type, which is why the key field is a string and
+            // why CopyKeyFieldsFromObjectId casts the id to StringIdentity.
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::ProjAdminModel.ListeTeilproduktDefinition), typeof(global::Telerik.OpenAccess.RT.OID.StringIdentity), OpenAccessEnhancedfields, null, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         ///<exclude/>
         public static int OpenAccessEnhancedGetManagedFieldCount() {
             // With no base class this gives 4, the number of slots this class defines.
-            return 4 + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount;
+            return global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedSlotCount + global::ProjAdminModel.ListeTeilproduktDefinition.OpenAccessEnhancedInheritedFieldCount;
         }
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -372,8 +367,7 @@ namespace ProjAdminModel {
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId oid) {
             // The cast throws if the id is not a StringIdentity, so only ids built for this class
             // may be passed in.
-            global::Telerik.OpenAccess.RT.OID.StringIdentity oidTyped = (global::Telerik.OpenAccess.RT.OID.StringIdentity)oid;
-            this._teilproduktDefinitionID = (string)oidTyped.getKey();
+            this._teilproduktDefinitionID = ((global::Telerik.OpenAccess.RT.OID.StringIdentity)oid).getKey();
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         ///<exclude/>
