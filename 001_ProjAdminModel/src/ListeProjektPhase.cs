@@ -122,67 +122,67 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsPersistent()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return false;
-            return var_statemgr.isPersistent(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return false;
+            return sm.isPersistent(this);
         }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsTransactional()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return false;
-            return var_statemgr.isTransactional(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return false;
+            return sm.isTransactional(this);
         }
         
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsNew()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return false;
-            return var_statemgr.isNew(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return false;
+            return sm.isNew(this);
         }
 
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDirty(string fieldName)
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return false;
-            return var_statemgr.isDirty(this, fieldName);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return false;
+            return sm.isDirty(this, fieldName);
         }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDeleted()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return false;
-            return var_statemgr.isDeleted(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return false;
+            return sm.isDeleted(this);
         }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OpenAccessEnhancedMakeDirty(string fieldName)
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return;
-            var_statemgr.makeDirty(this, fieldName);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return;
+            sm.makeDirty(this, fieldName);
         }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return null;
-            return var_statemgr.GetPersistenceManager(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return null;
+            return sm.GetPersistenceManager(this);
         }
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
         {
-            StateManager var_statemgr = this.OpenAccessEnhancedStateManager;
-            if (var_statemgr == null) return null;
-            return var_statemgr.getObjectId(this);
+            StateManager sm = this.OpenAccessEnhancedStateManager;
+            if (sm == null) return null;
+            return sm.getObjectId(this);
         }
         #endregion
         #region get / set methods

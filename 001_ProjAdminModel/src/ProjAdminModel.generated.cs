@@ -410,13 +410,13 @@ namespace ProjAdminModel
         /// new list, which may be null, simply replaces the field.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_abrechnungs(Teilprodukt instance, System.Collections.Generic.IList<Abrechnung> value_Renamed) {
+        public static void OpenAccessEnhancedSet_abrechnungs(Teilprodukt instance, System.Collections.Generic.IList<Abrechnung> value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (0 + OpenAccessEnhancedInheritedFieldCount), instance._abrechnungs, value_Renamed);
+                OAStateManager.setObjectField(instance, (0 + OpenAccessEnhancedInheritedFieldCount), instance._abrechnungs, value);
             }
             else {
-                instance._abrechnungs = value_Renamed;
+                instance._abrechnungs = value;
             }
         }
 
@@ -448,18 +448,18 @@ namespace ProjAdminModel
         /// test (positive).
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_anteilBauherrschaftProzentTP(Teilprodukt instance, System.Nullable<decimal> value_Renamed) {
+        public static void OpenAccessEnhancedSet_anteilBauherrschaftProzentTP(Teilprodukt instance, System.Nullable<decimal> value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setObjectField(instance, (1 + OpenAccessEnhancedInheritedFieldCount), instance._anteilBauherrschaftProzentTP, value_Renamed);
+                    OAStateManager.setObjectField(instance, (1 + OpenAccessEnhancedInheritedFieldCount), instance._anteilBauherrschaftProzentTP, value);
                 }
                 else {
-                    instance._anteilBauherrschaftProzentTP = value_Renamed;
+                    instance._anteilBauherrschaftProzentTP = value;
                 }
             }
             else {
-                instance._anteilBauherrschaftProzentTP = value_Renamed;
+                instance._anteilBauherrschaftProzentTP = value;
             }
         }
 
@@ -478,18 +478,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_beitragBundProzentTP(Teilprodukt instance, System.Nullable<decimal> value_Renamed) {
+        public static void OpenAccessEnhancedSet_beitragBundProzentTP(Teilprodukt instance, System.Nullable<decimal> value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setObjectField(instance, (2 + OpenAccessEnhancedInheritedFieldCount), instance._beitragBundProzentTP, value_Renamed);
+                    OAStateManager.setObjectField(instance, (2 + OpenAccessEnhancedInheritedFieldCount), instance._beitragBundProzentTP, value);
                 }
                 else {
-                    instance._beitragBundProzentTP = value_Renamed;
+                    instance._beitragBundProzentTP = value;
                 }
             }
             else {
-                instance._beitragBundProzentTP = value_Renamed;
+                instance._beitragBundProzentTP = value;
             }
         }
 
@@ -508,18 +508,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_beitragDritteProzentTP(Teilprodukt instance, System.Nullable<decimal> value_Renamed) {
+        public static void OpenAccessEnhancedSet_beitragDritteProzentTP(Teilprodukt instance, System.Nullable<decimal> value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setObjectField(instance, (3 + OpenAccessEnhancedInheritedFieldCount), instance._beitragDritteProzentTP, value_Renamed);
+                    OAStateManager.setObjectField(instance, (3 + OpenAccessEnhancedInheritedFieldCount), instance._beitragDritteProzentTP, value);
                 }
                 else {
-                    instance._beitragDritteProzentTP = value_Renamed;
+                    instance._beitragDritteProzentTP = value;
                 }
             }
             else {
-                instance._beitragDritteProzentTP = value_Renamed;
+                instance._beitragDritteProzentTP = value;
             }
         }
 
@@ -538,18 +538,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_beitragKantonProzentTP(Teilprodukt instance, System.Nullable<decimal> value_Renamed) {
+        public static void OpenAccessEnhancedSet_beitragKantonProzentTP(Teilprodukt instance, System.Nullable<decimal> value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setObjectField(instance, (4 + OpenAccessEnhancedInheritedFieldCount), instance._beitragKantonProzentTP, value_Renamed);
+                    OAStateManager.setObjectField(instance, (4 + OpenAccessEnhancedInheritedFieldCount), instance._beitragKantonProzentTP, value);
                 }
                 else {
-                    instance._beitragKantonProzentTP = value_Renamed;
+                    instance._beitragKantonProzentTP = value;
                 }
             }
             else {
-                instance._beitragKantonProzentTP = value_Renamed;
+                instance._beitragKantonProzentTP = value;
             }
         }
 
@@ -568,18 +568,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_deleteImportTeilproduktID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_deleteImportTeilproduktID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (5 + OpenAccessEnhancedInheritedFieldCount), instance._deleteImportTeilproduktID, value_Renamed);
+                    OAStateManager.setStringField(instance, (5 + OpenAccessEnhancedInheritedFieldCount), instance._deleteImportTeilproduktID, value);
                 }
                 else {
-                    instance._deleteImportTeilproduktID = value_Renamed;
+                    instance._deleteImportTeilproduktID = value;
                 }
             }
             else {
-                instance._deleteImportTeilproduktID = value_Renamed;
+                instance._deleteImportTeilproduktID = value;
             }
         }
 
@@ -598,18 +598,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_deleteImportVorprojektID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_deleteImportVorprojektID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (6 + OpenAccessEnhancedInheritedFieldCount), instance._deleteImportVorprojektID, value_Renamed);
+                    OAStateManager.setStringField(instance, (6 + OpenAccessEnhancedInheritedFieldCount), instance._deleteImportVorprojektID, value);
                 }
                 else {
-                    instance._deleteImportVorprojektID = value_Renamed;
+                    instance._deleteImportVorprojektID = value;
                 }
             }
             else {
-                instance._deleteImportVorprojektID = value_Renamed;
+                instance._deleteImportVorprojektID = value;
             }
         }
 
@@ -626,13 +626,13 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_finanzenPlanungs(Teilprodukt instance, System.Collections.Generic.IList<FinanzenPlanung> value_Renamed) {
+        public static void OpenAccessEnhancedSet_finanzenPlanungs(Teilprodukt instance, System.Collections.Generic.IList<FinanzenPlanung> value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (7 + OpenAccessEnhancedInheritedFieldCount), instance._finanzenPlanungs, value_Renamed);
+                OAStateManager.setObjectField(instance, (7 + OpenAccessEnhancedInheritedFieldCount), instance._finanzenPlanungs, value);
             }
             else {
-                instance._finanzenPlanungs = value_Renamed;
+                instance._finanzenPlanungs = value;
             }
         }
 
@@ -651,18 +651,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_importPRGID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_importPRGID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (8 + OpenAccessEnhancedInheritedFieldCount), instance._importPRGID, value_Renamed);
+                    OAStateManager.setStringField(instance, (8 + OpenAccessEnhancedInheritedFieldCount), instance._importPRGID, value);
                 }
                 else {
-                    instance._importPRGID = value_Renamed;
+                    instance._importPRGID = value;
                 }
             }
             else {
-                instance._importPRGID = value_Renamed;
+                instance._importPRGID = value;
             }
         }
 
@@ -681,18 +681,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_importProjektID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_importProjektID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (9 + OpenAccessEnhancedInheritedFieldCount), instance._importProjektID, value_Renamed);
+                    OAStateManager.setStringField(instance, (9 + OpenAccessEnhancedInheritedFieldCount), instance._importProjektID, value);
                 }
                 else {
-                    instance._importProjektID = value_Renamed;
+                    instance._importProjektID = value;
                 }
             }
             else {
-                instance._importProjektID = value_Renamed;
+                instance._importProjektID = value;
             }
         }
 
@@ -711,18 +711,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_importVPID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_importVPID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (10 + OpenAccessEnhancedInheritedFieldCount), instance._importVPID, value_Renamed);
+                    OAStateManager.setStringField(instance, (10 + OpenAccessEnhancedInheritedFieldCount), instance._importVPID, value);
                 }
                 else {
-                    instance._importVPID = value_Renamed;
+                    instance._importVPID = value;
                 }
             }
             else {
-                instance._importVPID = value_Renamed;
+                instance._importVPID = value;
             }
         }
 
@@ -745,18 +745,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_investitionskreditBetragTP(Teilprodukt instance, System.Nullable<int> value_Renamed) {
+        public static void OpenAccessEnhancedSet_investitionskreditBetragTP(Teilprodukt instance, System.Nullable<int> value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setObjectField(instance, (11 + OpenAccessEnhancedInheritedFieldCount), instance._investitionskreditBetragTP, value_Renamed);
+                    OAStateManager.setObjectField(instance, (11 + OpenAccessEnhancedInheritedFieldCount), instance._investitionskreditBetragTP, value);
                 }
                 else {
-                    instance._investitionskreditBetragTP = value_Renamed;
+                    instance._investitionskreditBetragTP = value;
                 }
             }
             else {
-                instance._investitionskreditBetragTP = value_Renamed;
+                instance._investitionskreditBetragTP = value;
             }
         }
 
@@ -777,13 +777,13 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_listeTeilproduktDefinition(Teilprodukt instance, ListeTeilproduktDefinition value_Renamed) {
+        public static void OpenAccessEnhancedSet_listeTeilproduktDefinition(Teilprodukt instance, ListeTeilproduktDefinition value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (12 + OpenAccessEnhancedInheritedFieldCount), instance._listeTeilproduktDefinition, value_Renamed);
+                OAStateManager.setObjectField(instance, (12 + OpenAccessEnhancedInheritedFieldCount), instance._listeTeilproduktDefinition, value);
             }
             else {
-                instance._listeTeilproduktDefinition = value_Renamed;
+                instance._listeTeilproduktDefinition = value;
             }
         }
 
@@ -800,13 +800,13 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_objekts(Teilprodukt instance, System.Collections.Generic.IList<Objekt> value_Renamed) {
+        public static void OpenAccessEnhancedSet_objekts(Teilprodukt instance, System.Collections.Generic.IList<Objekt> value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (13 + OpenAccessEnhancedInheritedFieldCount), instance._objekts, value_Renamed);
+                OAStateManager.setObjectField(instance, (13 + OpenAccessEnhancedInheritedFieldCount), instance._objekts, value);
             }
             else {
-                instance._objekts = value_Renamed;
+                instance._objekts = value;
             }
         }
 
@@ -823,13 +823,13 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_pendenzTPs(Teilprodukt instance, System.Collections.Generic.IList<PendenzTP> value_Renamed) {
+        public static void OpenAccessEnhancedSet_pendenzTPs(Teilprodukt instance, System.Collections.Generic.IList<PendenzTP> value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (14 + OpenAccessEnhancedInheritedFieldCount), instance._pendenzTPs, value_Renamed);
+                OAStateManager.setObjectField(instance, (14 + OpenAccessEnhancedInheritedFieldCount), instance._pendenzTPs, value);
             }
             else {
-                instance._pendenzTPs = value_Renamed;
+                instance._pendenzTPs = value;
             }
         }
 
@@ -848,18 +848,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_teilproduktDefinitionID(Teilprodukt instance, string value_Renamed) {
+        public static void OpenAccessEnhancedSet_teilproduktDefinitionID(Teilprodukt instance, string value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setStringField(instance, (15 + OpenAccessEnhancedInheritedFieldCount), instance._teilproduktDefinitionID, value_Renamed);
+                    OAStateManager.setStringField(instance, (15 + OpenAccessEnhancedInheritedFieldCount), instance._teilproduktDefinitionID, value);
                 }
                 else {
-                    instance._teilproduktDefinitionID = value_Renamed;
+                    instance._teilproduktDefinitionID = value;
                 }
             }
             else {
-                instance._teilproduktDefinitionID = value_Renamed;
+                instance._teilproduktDefinitionID = value;
             }
         }
 
@@ -877,13 +877,13 @@ namespace ProjAdminModel
         /// manager sees the change to the key through setIntField.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_teilproduktID(Teilprodukt instance, int value_Renamed) {
+        public static void OpenAccessEnhancedSet_teilproduktID(Teilprodukt instance, int value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setIntField(instance, (16 + OpenAccessEnhancedInheritedFieldCount), instance._teilproduktID, value_Renamed);
+                OAStateManager.setIntField(instance, (16 + OpenAccessEnhancedInheritedFieldCount), instance._teilproduktID, value);
             }
             else {
-                instance._teilproduktID = value_Renamed;
+                instance._teilproduktID = value;
             }
         }
 
@@ -908,13 +908,13 @@ namespace ProjAdminModel
         /// value.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_vorprojekt(Teilprodukt instance, Vorprojekt value_Renamed) {
+        public static void OpenAccessEnhancedSet_vorprojekt(Teilprodukt instance, Vorprojekt value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
             if ((OAStateManager != null)) {
-                OAStateManager.setObjectField(instance, (17 + OpenAccessEnhancedInheritedFieldCount), instance._vorprojekt, value_Renamed);
+                OAStateManager.setObjectField(instance, (17 + OpenAccessEnhancedInheritedFieldCount), instance._vorprojekt, value);
             }
             else {
-                instance._vorprojekt = value_Renamed;
+                instance._vorprojekt = value;
             }
         }
 
@@ -937,18 +937,18 @@ namespace ProjAdminModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_vorprojektID(Teilprodukt instance, int value_Renamed) {
+        public static void OpenAccessEnhancedSet_vorprojektID(Teilprodukt instance, int value) {
             if ((instance.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager OAStateManager = instance.OpenAccessEnhancedStateManager;
                 if ((OAStateManager != null)) {
-                    OAStateManager.setIntField(instance, (18 + OpenAccessEnhancedInheritedFieldCount), instance._vorprojektID, value_Renamed);
+                    OAStateManager.setIntField(instance, (18 + OpenAccessEnhancedInheritedFieldCount), instance._vorprojektID, value);
                 }
                 else {
-                    instance._vorprojektID = value_Renamed;
+                    instance._vorprojektID = value;
                 }
             }
             else {
-                instance._vorprojektID = value_Renamed;
+                instance._vorprojektID = value;
             }
         }
 
@@ -975,8 +975,7 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceField(int index) {
-            int ownerIndex = (index - OpenAccessEnhancedInheritedFieldCount);
-            switch (ownerIndex) {
+            switch ((index - OpenAccessEnhancedInheritedFieldCount)) {
                 case 0:
                     this._abrechnungs = ((System.Collections.Generic.IList<Abrechnung>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
@@ -993,22 +992,22 @@ namespace ProjAdminModel
                     this._beitragKantonProzentTP = ((System.Nullable<decimal>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 5:
-                    this._deleteImportTeilproduktID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._deleteImportTeilproduktID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 6:
-                    this._deleteImportVorprojektID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._deleteImportVorprojektID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 7:
                     this._finanzenPlanungs = ((System.Collections.Generic.IList<FinanzenPlanung>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 8:
-                    this._importPRGID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._importPRGID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 9:
-                    this._importProjektID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._importProjektID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 10:
-                    this._importVPID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._importVPID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 11:
                     this._investitionskreditBetragTP = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
@@ -1023,16 +1022,16 @@ namespace ProjAdminModel
                     this._pendenzTPs = ((System.Collections.Generic.IList<PendenzTP>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 15:
-                    this._teilproduktDefinitionID = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this._teilproduktDefinitionID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 16:
-                    this._teilproduktID = ((int)(this.OpenAccessEnhancedStateManager.replacingIntField(this, index)));
+                    this._teilproduktID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 17:
                     this._vorprojekt = ((Vorprojekt)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 18:
-                    this._vorprojektID = ((int)(this.OpenAccessEnhancedStateManager.replacingIntField(this, index)));
+                    this._vorprojektID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 // Any slot outside 0..18 throws MemberAccessException. The text of the message is
                 // fixed and does not reflect the actual slot.
@@ -1049,8 +1048,7 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedProvideField(int index) {
-            int ownerIndex = (index - OpenAccessEnhancedInheritedFieldCount);
-            switch (ownerIndex) {
+            switch ((index - OpenAccessEnhancedInheritedFieldCount)) {
                 case 0:
                     this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._abrechnungs);
                     break;
@@ -1189,12 +1187,12 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         static Teilprodukt() {
-            // Must equal the length of both arrays below and the count in
+            // Gives the length of both arrays below and the count in
             // OpenAccessEnhancedGetManagedFieldCount. Slots run from 0 to 18.
             OpenAccessEnhancedSlotCount = 19;
             // GetField looks the fields up by their literal names. If a private field is renamed
             // without updating its string here, GetField returns null for that slot.
-            System.Reflection.FieldInfo[] fieldsRef = new System.Reflection.FieldInfo[19];
+            System.Reflection.FieldInfo[] fieldsRef = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fieldsRef[0] = typeof(Teilprodukt).GetField("_abrechnungs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             fieldsRef[1] = typeof(Teilprodukt).GetField("_anteilBauherrschaftProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             fieldsRef[2] = typeof(Teilprodukt).GetField("_beitragBundProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
@@ -1214,7 +1212,7 @@ namespace ProjAdminModel
             fieldsRef[16] = typeof(Teilprodukt).GetField("_teilproduktID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             fieldsRef[17] = typeof(Teilprodukt).GetField("_vorprojekt", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             fieldsRef[18] = typeof(Teilprodukt).GetField("_vorprojektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[19];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // Collections and references (slots 0, 7, 12, 13, 14, 17) have false as the third
             // argument. Plain values and strings have true. The key field in slot 16 is the
             // exception.
@@ -1241,13 +1239,11 @@ namespace ProjAdminModel
             fields[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[18], false, true, false, "VorprojektID");
             // A null base type means the class inherits no managed fields. This is consistent with
             // OpenAccessEnhancedInheritedFieldCount never being assigned and so staying at 0.
-            System.Type baseType = null;
             // The object id wraps a single int. That is why the key is read from
             // IntIdentity.getKey and written through the IntIdentity constructors further down.
-            System.Type objectIdentityType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
             // Hands the runtime a factory delegate so it can create instances without reflection
             // on the public constructor.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Teilprodukt), objectIdentityType, fields, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Teilprodukt.OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Teilprodukt), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fields, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Teilprodukt.OpenAccessEnhancedCreateInstance));
         }
         #endregion
 
@@ -1259,7 +1255,7 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return (19 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         #endregion
 
@@ -1282,8 +1278,7 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid) {
-            Telerik.OpenAccess.RT.OID.IntIdentity OID = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid));
-            this._teilproduktID = OID.getKey();
+            this._teilproduktID = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid)).getKey();
         }
 
         /// <summary>

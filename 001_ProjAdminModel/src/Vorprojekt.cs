@@ -1998,14 +1998,12 @@ namespace ProjAdminModel
             OpenAccessEnhancedFieldInfos[28] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Vorprojekt).GetField("_vorprojektID", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase))), true, false, false, "VorprojektID");
             OpenAccessEnhancedFieldInfos[29] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Vorprojekt).GetField("_vorstudie", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase))), false, false, false, "Vorstudie");
             OpenAccessEnhancedFieldInfos[30] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Vorprojekt).GetField("_vorstudieID", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase))), false, true, false, "VorstudieID");
-            Type OpenAccessEnhancedBaseType = null;
             // Identity is a single int key. This is why OpenAccessEnhancedNewObjectIdInstance
             // wraps _vorprojektID, and why OpenAccessEnhancedCopyKeyFieldsFromObjectId casts the
             // oid to IntIdentity.
-            Type OpenAccessEnhancedIdentityClass = typeof(IntIdentity);
             // Registration happens once, when the type is first touched. The registry keeps
             // OpenAccessEnhancedCreateInstance as the factory it uses for new empty instances.
-            PersistentClassesRegistry.RegisterType(typeof(Vorprojekt), OpenAccessEnhancedIdentityClass, OpenAccessEnhancedFieldInfos, OpenAccessEnhancedBaseType, new PersistentClassesRegistry.CreateInstance(Vorprojekt.OpenAccessEnhancedCreateInstance));
+            PersistentClassesRegistry.RegisterType(typeof(Vorprojekt), typeof(IntIdentity), OpenAccessEnhancedFieldInfos, null, new PersistentClassesRegistry.CreateInstance(Vorprojekt.OpenAccessEnhancedCreateInstance));
             // This count must equal the length of the field-info array and the 0–30 range of the
             // switch statements.
             Vorprojekt.OpenAccessEnhancedSlotCount = 31;
@@ -2016,7 +2014,7 @@ namespace ProjAdminModel
         {
             // The count is 31 own slots plus inherited slots. With no base class this is 31 + 0 =
             // 31.
-            return (31 + Vorprojekt.OpenAccessEnhancedInheritedFieldCount);
+            return (Vorprojekt.OpenAccessEnhancedSlotCount + Vorprojekt.OpenAccessEnhancedInheritedFieldCount);
         }
 
         /// <summary>
@@ -2034,8 +2032,7 @@ namespace ProjAdminModel
         {
             // A non-IntIdentity oid throws InvalidCastException here. A null oid throws
             // NullReferenceException on getKey.
-            IntIdentity CastedObjectId = ((IntIdentity)(oid));
-            this._vorprojektID = CastedObjectId.getKey();
+            this._vorprojektID = ((IntIdentity)(oid)).getKey();
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]

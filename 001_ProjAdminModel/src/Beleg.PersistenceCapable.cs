@@ -815,10 +815,10 @@ namespace ProjAdminModel
                     case 6:
                         // DateTime cannot hold null, so a null value leaves the current date in
                         // place instead of failing on the unbox.
-                        object @__OpenAccessEnhancedValue = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-						if ( @__OpenAccessEnhancedValue == null )
-							return;
-						this._datumBE = ((System.DateTime)@__OpenAccessEnhancedValue);
+                        object datum = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+                        if (datum == null)
+                            return;
+                        this._datumBE = ((System.DateTime)datum);
                         return;
                     case 7:
                         this._importBelegID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
@@ -1005,8 +1005,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         static Beleg()
         {
-            // Must match the case count in ReplaceField and ProvideField and the 20 in
-            // GetManagedFieldCount.
+            // Must match the case count in ReplaceField and ProvideField.
             OpenAccessEnhancedSlotCount = 20;
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // Array positions are the slot numbers. Each entry binds a private field by name, so
@@ -1034,16 +1033,14 @@ namespace ProjAdminModel
             fields[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Beleg).GetField("_submission", BindingFlags.Instance | BindingFlags.NonPublic), false, false, false, "Submission");
             fields[19] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Beleg).GetField("_submissionID", BindingFlags.Instance | BindingFlags.NonPublic), false, true, false, "SubmissionID");
             // No separate id class: identity is a single int, as IntIdentity below shows.
-            System.Type idClass = null;
-            System.Type oidType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Beleg), oidType, fields, idClass, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Beleg.OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Beleg), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fields, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Beleg.OpenAccessEnhancedCreateInstance));
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
             // Own slot count plus inherited fields. With nothing inherited this is 20.
-            return 20 + ProjAdminModel.Beleg.OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + ProjAdminModel.Beleg.OpenAccessEnhancedInheritedFieldCount;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1058,8 +1055,7 @@ namespace ProjAdminModel
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
         {
             // The cast throws InvalidCastException if the id is not an IntIdentity.
-            Telerik.OpenAccess.RT.OID.IntIdentity singleOid = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid));
-            this._belegID = singleOid.getKey();
+            this._belegID = ((Telerik.OpenAccess.RT.OID.IntIdentity)(oid)).getKey();
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
