@@ -315,8 +315,7 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         static ListeProjektart()
         {
-            // Must equal the number added in OpenAccessEnhancedGetManagedFieldCount and the number
-            // of switch cases.
+            // Must equal the number of switch cases.
             ListeProjektart.OpenAccessEnhancedSlotCount = 4;
             PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[ListeProjektart.OpenAccessEnhancedSlotCount];
             // The field names must match the private fields exactly. GetField returns null for a

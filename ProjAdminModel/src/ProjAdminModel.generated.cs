@@ -1250,8 +1250,7 @@ namespace ProjAdminModel
         #region OpenAccessEnhanced_GetManagedFieldCount
 
         /// <summary>
-        /// Total managed field count including inherited ones: 19 + 0 = 19 here. This must stay in
-        /// step with the registration in the static constructor.
+        /// Total managed field count including inherited ones: 19 + 0 = 19 here.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
