@@ -574,10 +574,9 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceFields(int[] fieldIndices)
         {
-            int i = 0;
             // Fields are replaced one at a time in the given order; an unknown index throws
             // partway through, leaving earlier fields already replaced.
-            for (; (i < fieldIndices.Length); i = (i + 1))
+            for (int i = 0; (i < fieldIndices.Length); i = (i + 1))
             {
                 OpenAccessEnhancedReplaceField(fieldIndices[i]);
             }
@@ -586,10 +585,9 @@ namespace ProjAdminModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedProvideFields(int[] fieldIndices)
         {
-            int i = 0;
             // Same order and failure behaviour as OpenAccessEnhancedReplaceFields, but values flow
             // from the object to the state manager.
-            for (; (i < fieldIndices.Length); i = (i + 1))
+            for (int i = 0; (i < fieldIndices.Length); i = (i + 1))
             {
                 OpenAccessEnhancedProvideField(fieldIndices[i]);
             }

@@ -788,163 +788,157 @@ namespace ProjAdminModel
         {
             // The slot index is offset by the inherited field count. With that count at 0, case n
             // is slot n.
-            unchecked
+            // Pulls a value from the state manager into the backing field for one slot. The
+            // case numbers must match the slot numbers used by the accessors.
+            switch ((index - OpenAccessEnhancedInheritedFieldCount))
             {
-                // Pulls a value from the state manager into the backing field for one slot. The
-                // case numbers must match the slot numbers used by the accessors.
-                switch ((index - OpenAccessEnhancedInheritedFieldCount))
-                {
-                    case 0:
-                        this._abrechnung = ((ProjAdminModel.Abrechnung)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                case 0:
+                    this._abrechnung = ((ProjAdminModel.Abrechnung)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 1:
+                    this._abrechnungID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+                    return;
+                case 2:
+                    this._adresse = ((ProjAdminModel.Adresse)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 3:
+                    this._belegID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+                    return;
+                case 4:
+                    this._bemerkungBE = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    return;
+                case 5:
+                    this._betragBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
+                    return;
+                case 6:
+                    // DateTime cannot hold null, so a null value leaves the current date in
+                    // place instead of failing on the unbox.
+                    object datum = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+                    if (datum == null)
                         return;
-                    case 1:
-                        this._abrechnungID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
-                        return;
-                    case 2:
-                        this._adresse = ((ProjAdminModel.Adresse)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    case 3:
-                        this._belegID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
-                        return;
-                    case 4:
-                        this._bemerkungBE = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
-                        return;
-                    case 5:
-                        this._betragBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
-                        return;
-                    case 6:
-                        // DateTime cannot hold null, so a null value leaves the current date in
-                        // place instead of failing on the unbox.
-                        object datum = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-                        if (datum == null)
-                            return;
-                        this._datumBE = ((System.DateTime)datum);
-                        return;
-                    case 7:
-                        this._importBelegID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
-                        return;
-                    case 8:
-                        this._importPosID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
-                        return;
-                    case 9:
-                        this._importProjektID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
-                        return;
-                    case 10:
-                        this._importRechnungBez = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
-                        return;
-                    case 11:
-                        this._kontakt = ((ProjAdminModel.Kontakt)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    case 12:
-                        this._kostenvoranschlag = ((ProjAdminModel.Kostenvoranschlag)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    case 13:
-                        this._kostenvoranschlagID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
-                        return;
-                    case 14:
-                        this._lieferantAdresseID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
-                        return;
-                    case 15:
-                        this._nrBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
-                        return;
-                    case 16:
-                        this._nrErfasstBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
-                        return;
-                    case 17:
-                        // An unbox to Nullable<int> accepts null, so no null check is needed here,
-                        // unlike case 6.
-                        this._sachbearbeiterQualaRoKontaktID = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    case 18:
-                        this._submission = ((ProjAdminModel.Submission)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    case 19:
-                        this._submissionID = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
-                        return;
-                    default:
-                        // Any slot outside 0..19 is rejected with MemberAccessException rather
-                        // than being ignored.
-                        throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
-                }
+                    this._datumBE = ((System.DateTime)datum);
+                    return;
+                case 7:
+                    this._importBelegID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    return;
+                case 8:
+                    this._importPosID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    return;
+                case 9:
+                    this._importProjektID = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    return;
+                case 10:
+                    this._importRechnungBez = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    return;
+                case 11:
+                    this._kontakt = ((ProjAdminModel.Kontakt)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 12:
+                    this._kostenvoranschlag = ((ProjAdminModel.Kostenvoranschlag)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 13:
+                    this._kostenvoranschlagID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+                    return;
+                case 14:
+                    this._lieferantAdresseID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+                    return;
+                case 15:
+                    this._nrBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
+                    return;
+                case 16:
+                    this._nrErfasstBE = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
+                    return;
+                case 17:
+                    // An unbox to Nullable<int> accepts null, so no null check is needed here,
+                    // unlike case 6.
+                    this._sachbearbeiterQualaRoKontaktID = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 18:
+                    this._submission = ((ProjAdminModel.Submission)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                case 19:
+                    this._submissionID = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
+                    return;
+                default:
+                    // Any slot outside 0..19 is rejected with MemberAccessException rather
+                    // than being ignored.
+                    throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedProvideField(int index)
         {
-            unchecked
+            // The reverse of ReplaceField: hands the current backing value for one slot to the
+            // state manager. The same slot numbering applies.
+            switch ((index - OpenAccessEnhancedInheritedFieldCount))
             {
-                // The reverse of ReplaceField: hands the current backing value for one slot to the
-                // state manager. The same slot numbering applies.
-                switch ((index - OpenAccessEnhancedInheritedFieldCount))
-                {
-                    case 0:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._abrechnung);
-                        break;
-                    case 1:
-                        this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._abrechnungID);
-                        break;
-                    case 2:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._adresse);
-                        break;
-                    case 3:
-                        this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._belegID);
-                        break;
-                    case 4:
-                        this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._bemerkungBE);
-                        break;
-                    case 5:
-                        this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._betragBE);
-                        break;
-                    case 6:
-                        // The DateTime is boxed because it is passed on the object-field channel,
-                        // matching case 6 of ReplaceField.
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._datumBE);
-                        break;
-                    case 7:
-                        this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importBelegID);
-                        break;
-                    case 8:
-                        this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importPosID);
-                        break;
-                    case 9:
-                        this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importProjektID);
-                        break;
-                    case 10:
-                        this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importRechnungBez);
-                        break;
-                    case 11:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._kontakt);
-                        break;
-                    case 12:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._kostenvoranschlag);
-                        break;
-                    case 13:
-                        this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._kostenvoranschlagID);
-                        break;
-                    case 14:
-                        this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._lieferantAdresseID);
-                        break;
-                    case 15:
-                        this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._nrBE);
-                        break;
-                    case 16:
-                        this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._nrErfasstBE);
-                        break;
-                    case 17:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._sachbearbeiterQualaRoKontaktID);
-                        break;
-                    case 18:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._submission);
-                        break;
-                    case 19:
-                        this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._submissionID);
-                        break;
-                    default:
-                        // An unknown slot throws here as well, so a mismatch in numbering shows up
-                        // immediately.
-                        throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
-                }
+                case 0:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._abrechnung);
+                    break;
+                case 1:
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._abrechnungID);
+                    break;
+                case 2:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._adresse);
+                    break;
+                case 3:
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._belegID);
+                    break;
+                case 4:
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._bemerkungBE);
+                    break;
+                case 5:
+                    this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._betragBE);
+                    break;
+                case 6:
+                    // The DateTime is boxed because it is passed on the object-field channel,
+                    // matching case 6 of ReplaceField.
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._datumBE);
+                    break;
+                case 7:
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importBelegID);
+                    break;
+                case 8:
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importPosID);
+                    break;
+                case 9:
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importProjektID);
+                    break;
+                case 10:
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this._importRechnungBez);
+                    break;
+                case 11:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._kontakt);
+                    break;
+                case 12:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._kostenvoranschlag);
+                    break;
+                case 13:
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._kostenvoranschlagID);
+                    break;
+                case 14:
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this._lieferantAdresseID);
+                    break;
+                case 15:
+                    this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._nrBE);
+                    break;
+                case 16:
+                    this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this._nrErfasstBE);
+                    break;
+                case 17:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._sachbearbeiterQualaRoKontaktID);
+                    break;
+                case 18:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._submission);
+                    break;
+                case 19:
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this._submissionID);
+                    break;
+                default:
+                    // An unknown slot throws here as well, so a mismatch in numbering shows up
+                    // immediately.
+                    throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
             }
         }
         
@@ -976,8 +970,7 @@ namespace ProjAdminModel
         {
             // A null array throws NullReferenceException, and an empty array does nothing. Slots
             // are replaced in array order, and an invalid slot stops the loop at that element.
-            int loop = 0;
-            for (loop = 0; (loop < indices.Length); loop = (loop + 1))
+            for (int loop = 0; (loop < indices.Length); loop = (loop + 1))
             {
                 this.OpenAccessEnhancedReplaceField(indices[loop]);
             }
@@ -987,8 +980,7 @@ namespace ProjAdminModel
         public virtual void OpenAccessEnhancedProvideFields(int[] indices)
         {
             // The same contract as ReplaceFields, applied to providing values.
-            int loop = 0;
-            for (loop = 0; (loop < indices.Length); loop = (loop + 1))
+            for (int loop = 0; (loop < indices.Length); loop = (loop + 1))
             {
                 this.OpenAccessEnhancedProvideField(indices[loop]);
             }

@@ -339,8 +339,7 @@ namespace ProjAdminModel
           public virtual void OpenAccessEnhancedReplaceFields(int[] fieldIndexArray)
           {
                // A null array throws NullReferenceException here. An empty array does nothing.
-               int numFields = fieldIndexArray.Length;
-               for (int i = 0;i < numFields;i++)
+               for (int i = 0;i < fieldIndexArray.Length;i++)
                {
                     OpenAccessEnhancedReplaceField(fieldIndexArray[i]);
                }
@@ -349,8 +348,7 @@ namespace ProjAdminModel
           [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
           public virtual void OpenAccessEnhancedProvideFields(int[] fieldIndexArray)
           {
-               int numFields = fieldIndexArray.Length;
-               for (int i = 0;i < numFields;i++)
+               for (int i = 0;i < fieldIndexArray.Length;i++)
                {
                     OpenAccessEnhancedProvideField(fieldIndexArray[i]);
                }

@@ -1179,7 +1179,7 @@ namespace ProjAdminModel
 
         /// <summary>
         /// Registers the class with the OpenAccess runtime once per AppDomain. The position of each
-        /// entry in fieldsRef and fields is the field's slot number. Every "n +
+        /// entry in fields is the field's slot number. Every "n +
         /// OpenAccessEnhancedInheritedFieldCount" in the accessors and every case in
         /// OpenAccessEnhancedReplaceField and OpenAccessEnhancedProvideField depend on that
         /// position. The order is alphabetical by private field name, so adding or renaming a field
@@ -1187,56 +1187,36 @@ namespace ProjAdminModel
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         static Teilprodukt() {
-            // Gives the length of both arrays below and the count in
+            // Gives the length of the array below and the count in
             // OpenAccessEnhancedGetManagedFieldCount. Slots run from 0 to 18.
             OpenAccessEnhancedSlotCount = 19;
             // GetField looks the fields up by their literal names. If a private field is renamed
             // without updating its string here, GetField returns null for that slot.
-            System.Reflection.FieldInfo[] fieldsRef = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
-            fieldsRef[0] = typeof(Teilprodukt).GetField("_abrechnungs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[1] = typeof(Teilprodukt).GetField("_anteilBauherrschaftProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[2] = typeof(Teilprodukt).GetField("_beitragBundProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[3] = typeof(Teilprodukt).GetField("_beitragDritteProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[4] = typeof(Teilprodukt).GetField("_beitragKantonProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[5] = typeof(Teilprodukt).GetField("_deleteImportTeilproduktID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[6] = typeof(Teilprodukt).GetField("_deleteImportVorprojektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[7] = typeof(Teilprodukt).GetField("_finanzenPlanungs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[8] = typeof(Teilprodukt).GetField("_importPRGID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[9] = typeof(Teilprodukt).GetField("_importProjektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[10] = typeof(Teilprodukt).GetField("_importVPID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[11] = typeof(Teilprodukt).GetField("_investitionskreditBetragTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[12] = typeof(Teilprodukt).GetField("_listeTeilproduktDefinition", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[13] = typeof(Teilprodukt).GetField("_objekts", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[14] = typeof(Teilprodukt).GetField("_pendenzTPs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[15] = typeof(Teilprodukt).GetField("_teilproduktDefinitionID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[16] = typeof(Teilprodukt).GetField("_teilproduktID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[17] = typeof(Teilprodukt).GetField("_vorprojekt", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
-            fieldsRef[18] = typeof(Teilprodukt).GetField("_vorprojektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // Collections and references (slots 0, 7, 12, 13, 14, 17) have false as the third
             // argument. Plain values and strings have true. The key field in slot 16 is the
             // exception.
-            fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[0], false, false, false, "Abrechnungs");
-            fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[1], false, true, false, "AnteilBauherrschaftProzentTP");
-            fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[2], false, true, false, "BeitragBundProzentTP");
-            fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[3], false, true, false, "BeitragDritteProzentTP");
-            fields[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[4], false, true, false, "BeitragKantonProzentTP");
-            fields[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[5], false, true, false, "Delete_Import_TeilproduktID");
-            fields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[6], false, true, false, "Delete_Import_VorprojektID");
-            fields[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[7], false, false, false, "FinanzenPlanungs");
-            fields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[8], false, true, false, "Import_PRG_ID");
-            fields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[9], false, true, false, "Import_Projekt_ID");
-            fields[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[10], false, true, false, "Import_VP_ID");
-            fields[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[11], false, true, false, "InvestitionskreditBetragTP");
-            fields[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[12], false, false, false, "ListeTeilproduktDefinition");
-            fields[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[13], false, false, false, "Objekts");
-            fields[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[14], false, false, false, "PendenzTPs");
-            fields[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[15], false, true, false, "TeilproduktDefinitionID");
+            fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_abrechnungs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Abrechnungs");
+            fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_anteilBauherrschaftProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "AnteilBauherrschaftProzentTP");
+            fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_beitragBundProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "BeitragBundProzentTP");
+            fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_beitragDritteProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "BeitragDritteProzentTP");
+            fields[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_beitragKantonProzentTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "BeitragKantonProzentTP");
+            fields[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_deleteImportTeilproduktID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Delete_Import_TeilproduktID");
+            fields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_deleteImportVorprojektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Delete_Import_VorprojektID");
+            fields[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_finanzenPlanungs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "FinanzenPlanungs");
+            fields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_importPRGID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Import_PRG_ID");
+            fields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_importProjektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Import_Projekt_ID");
+            fields[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_importVPID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Import_VP_ID");
+            fields[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_investitionskreditBetragTP", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "InvestitionskreditBetragTP");
+            fields[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_listeTeilproduktDefinition", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "ListeTeilproduktDefinition");
+            fields[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_objekts", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Objekts");
+            fields[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_pendenzTPs", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "PendenzTPs");
+            fields[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_teilproduktDefinitionID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "TeilproduktDefinitionID");
             // TeilproduktID is the only entry with true as the second argument. It is also the
             // only field that is copied into and out of the IntIdentity object id.
-            fields[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[16], true, false, false, "TeilproduktID");
-            fields[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[17], false, false, false, "Vorprojekt");
-            fields[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(fieldsRef[18], false, true, false, "VorprojektID");
+            fields[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_teilproduktID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "TeilproduktID");
+            fields[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_vorprojekt", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Vorprojekt");
+            fields[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Teilprodukt).GetField("_vorprojektID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "VorprojektID");
             // A null base type means the class inherits no managed fields. This is consistent with
             // OpenAccessEnhancedInheritedFieldCount never being assigned and so staying at 0.
             // The object id wraps a single int. That is why the key is read from
